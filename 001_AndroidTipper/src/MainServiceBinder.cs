@@ -1,0 +1,23 @@
+using Android.App;
+using Android.Content;
+ 
+using Android.OS;
+ 
+namespace AndroidTipper
+{
+public class MainServiceBinder : Binder  
+    {  
+   MainService service;  
+  
+   public MainServiceBinder(MainService service)  
+      {  
+      this.service = service;  
+      }  
+  
+   public MainService GetDemoService()  
+      {  
+      return service;  
+      }  
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace garroVan.Commonlib.eClient
+{
+    public class eOrderMemberInfo
+    {
+        public eOrderMemberInfo()
+        {
+        }
+    }
+}
