@@ -16,7 +16,6 @@ using Android.Widget;
 using Android.Runtime;
 using Android.Webkit;
 
-using AndroidTipper.Data;
 using AndroidTipper.Dialogs;
 using AndroidTipper.BLL;
 
@@ -49,7 +48,7 @@ namespace AndroidTipper
 			btnLogin.SetOnClickListener (this);
 			btnRegister = (Button)this.FindViewById (Resource.Id.btnRegister);
 			btnRegister.SetOnClickListener (this);
-			
+			CheckNewVersion ();
 		}
 		private void acquireWakeLock()
 		{
@@ -114,7 +113,7 @@ namespace AndroidTipper
 				string sLocalFile = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath +"/"+ m_NewVersion.PakFileName;
 				oDownloader.Download(urlDown.AbsoluteUri,sLocalFile );
 					
-				if(oDownloader.Status == FileDownloader.StatusCode.Ok)
+				if(oDownloader.Status == DownloaderStatus.Succeed)
 				{
 					this.RunOnUiThread(()=> 
 					            {

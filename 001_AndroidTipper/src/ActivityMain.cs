@@ -11,14 +11,11 @@ using Android.Webkit;
 using Android.Speech;
 using Android.Util;
 
-using WeiXinBinding;
 using AndroidTipper.BLL;
 
-using garroVan.Commonlib.Persistance;
 
 using AndroidTipper;
 
-using AndroidTipper.Data;
 using AndroidTipper.Dialogs;
 
 namespace AndroidTipper

@@ -6,7 +6,6 @@ using Android.Widget;
 using Android.OS;
 using Android.Webkit;
 
-using AndroidTipper.Data;
 using AndroidTipper.BLL;
 
 namespace AndroidTipper
@@ -35,7 +34,7 @@ namespace AndroidTipper
 			m_WebView = (WebView)FindViewById (Resource.Id.webView);
 			m_WebView.Settings.JavaScriptEnabled = true;
 			m_WebView.Settings.UserAgentString = this.GetUSerAgentString(m_WebView);
-			m_WebView.SetWebViewClient(new eWebViewClient(this));
+			m_WebView.SetWebViewClient(new MainWebClient(this));
 			       
 			m_WebView.AlwaysDrawnWithCacheEnabled = false;
 			m_WebView.LoadUrl(m_Url);

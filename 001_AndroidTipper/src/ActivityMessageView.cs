@@ -44,7 +44,7 @@ namespace AndroidTipper
             m_WebView = this.FindViewById(Resource.Id.webView) as WebView;
             m_WebView.Settings.JavaScriptEnabled = true;
             m_WebView.Settings.UserAgentString = this.GetUSerAgentString(m_WebView);
-            m_WebView.SetWebViewClient(new eWebViewClient(this));
+            m_WebView.SetWebViewClient(new MainWebClient(this));
 
             m_WebView.AlwaysDrawnWithCacheEnabled = false;
             Button btnDelete = this.FindViewById(Resource.Id.btnDel) as Button;

@@ -39,6 +39,7 @@ namespace AndroidTipper
 			ListView listView = FindViewById(Resource.Id.listContent) as ListView;
 			MessageListViewAdapter lvadapter = new MessageListViewAdapter(this,Program.MainService.MessageManager); 
 			listView.Adapter = lvadapter;
+			listView.OnItemClickListener = this;
             ImageView btnMenu = FindViewById(Resource.Id.btnMenu) as ImageView;
             btnMenu.Click += new EventHandler(oBtnMenu_Click);
 			return;

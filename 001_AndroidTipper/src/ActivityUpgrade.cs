@@ -29,9 +29,9 @@ namespace AndroidTipper
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
             base.OnCreate(savedInstanceState);
-            string sNewVersion = Program.Current.Settings.LastestVersion ;
-            m_VersionUrl = Program.Current.Settings.LastVersionUrl;
-            this.m_PakName = Program.Current.Settings.LastVersionPak;
+            string sNewVersion = Intent.GetStringExtra("version") ?? Program.Current.Settings.LastestVersion ;
+            m_VersionUrl = Intent.GetStringExtra("versionurl") ?? Program.Current.Settings.LastVersionUrl;
+            this.m_PakName = Intent.GetStringExtra("versionpakname") ?? Program.Current.Settings.LastVersionPak;
 
 
             this.Window.Attributes.Title = string.Empty;

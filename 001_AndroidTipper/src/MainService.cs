@@ -17,7 +17,6 @@ using Android.Util;
 using Android.Speech.Tts;
 using Java.Util;
 using Android.Speech;
-using Android.Net.Wifi;
 
 namespace AndroidTipper
 {

@@ -1,6 +1,5 @@
 using Android.Telephony;
 using Android.Graphics;
-using Android.Location;
 
 
 

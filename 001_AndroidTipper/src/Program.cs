@@ -15,7 +15,6 @@ using Android.Database;
 using AndroidTipper.BLL;
 using AndroidTipper.Entity;
  
-using garroVan.Commonlib.Tools;
 
 
 namespace AndroidTipper
@@ -30,7 +29,7 @@ namespace AndroidTipper
             set { _Settings = value; }
         }
 
-        static ClientConnection _Connection = null;  
+        static garroVan.Commonlib.eClient.ClientConnection _Connection = null;  
 
         static Program _Current;
         

@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Com.Tencent.MM.Sdk.Contact {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.mm.sdk.contact']/class[@name='RContact']"
-	[global::Android.Runtime.Register ("com/tencent/mm/sdk/contact/RContact", DoNotGenerateAcw=true)]
 	public partial class RContact : global::Com.Tencent.MM.Sdk.Storage.MAutoDBItem {
 
 

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Tencent.MM.Sdk.Contact
 {
-	[global::Android.Runtime.Register("com/tencent/mm/sdk/contact/RContact", DoNotGenerateAcw=true)]
 	public partial class RContact : global::Com.Tencent.MM.Sdk.Storage.MAutoDBItem
 	{
 		/// <summary>

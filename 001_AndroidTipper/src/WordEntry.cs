@@ -1,0 +1,10 @@
+namespace AndroidTipper
+{
+    public class WordEntry
+    {
+        public static WordEntry GetWordOfTheDay()
+        {
+            return new WordEntry();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Android.Content.ContextWrapper.
+using System;
+
+namespace Android.Content
+{
+	public partial class ContextWrapper : Context
+	{
+	}
+}
