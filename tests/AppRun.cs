@@ -15,11 +15,12 @@ using Xunit;
 
 public sealed class AppRun : IDisposable
 {
-	static readonly string Bin = Path.GetDirectoryName (typeof (AppRun).Assembly.Location);
+	static readonly string Bin = Path.GetDirectoryName (new Uri (typeof (AppRun).Assembly.CodeBase).LocalPath);
 	public static readonly string Root = FindRoot ();
 	readonly List<string> lines = new List<string> ();
 	int read;
 	Process server, launcher;
+	string serverArgs;
 	public readonly string DataDir = Path.Combine (Path.GetTempPath (), "tipper-" + Guid.NewGuid ().ToString ("N"));
 	public int Port;
 
@@ -45,7 +46,9 @@ public sealed class AppRun : IDisposable
 		l.Start ();
 		Port = ((IPEndPoint) l.LocalEndpoint).Port;
 		l.Stop ();
-		server = Spawn ("Server.exe", $"\"{data}\" {Port}", null);
+		serverArgs = $"\"{data}\" {Port}";
+		server = Spawn ("Server.exe", serverArgs, null);
+		Expect ("listening", 20000);
 		if (start)
 			Start ();
 	}
@@ -55,8 +58,16 @@ public sealed class AppRun : IDisposable
 	{
 		launcher?.StandardInput.WriteLine ("quit");
 		launcher?.WaitForExit (5000);
-		Expect ("listening", 20000);
 		launcher = Spawn ("Launcher.exe", $"AndroidTipper.dll \"{Path.Combine (DataDir, "device")}\"", $"http://127.0.0.1:{Port}");
+	}
+
+	// A new server on the same port: what it knew, tickets included, is gone.
+	public void RestartServer ()
+	{
+		server.Kill ();
+		server.WaitForExit ();
+		server = Spawn ("Server.exe", serverArgs, null);
+		Expect ("listening", 20000);
 	}
 
 	Process Spawn (string exe, string args, string proxy)
@@ -115,7 +126,6 @@ public sealed class AppRun : IDisposable
 
 	public string LogIn (string user = "13800000001", string password = "pass1")
 	{
-		Expect ("content: ActivityLogin");
 		return Run ($"type txtUserID {user}", $"type txtPassword {password}", "tap btnLogin", "wait 登陆成功", "wait page: file:///android_asset/html/index.html");
 	}
 

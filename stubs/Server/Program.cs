@@ -80,7 +80,7 @@ namespace Server
 				ctx.Response.OutputStream.Write(body, 0, body.Length);
 			}
 			ctx.Response.Close();
-			Console.WriteLine("GET " + ctx.Request.Url + " " + ctx.Response.StatusCode);
+			Console.WriteLine("GET " + ctx.Request.RawUrl + " " + ctx.Response.StatusCode);
 		}
 
 		// A stale ticket is refused; each answer carries a new ticket, except acknowledgements and a refused sign-in (the app keeps its ticket there).

@@ -2,6 +2,7 @@
 // (a notification, the home-screen widget), inflated when shown; their click intents can be tapped.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
@@ -28,7 +29,7 @@ namespace Android.Widget
 
 		public void SetImageViewResource (int viewId, int srcId) => actions.Add (r => ((ImageView) Find (r, viewId)).SetImageResource (srcId));
 
-		public void SetImageViewBitmap (int viewId, Bitmap bitmap) => actions.Add (r => ((ImageView) Find (r, viewId)).Image = bitmap == null ? null : "bitmap");
+		public void SetImageViewBitmap (int viewId, Bitmap bitmap) => actions.Add (r => ((ImageView) Find (r, viewId)).Image = bitmap?.Name);
 
 		public void SetViewVisibility (int viewId, ViewStates visibility) => actions.Add (r => Find (r, viewId).Visibility = visibility);
 
@@ -52,15 +53,17 @@ namespace Android.Appwidget
 {
 	public class AppWidgetManager : Java.Lang.Object
 	{
+		static string last;
+
 		public static AppWidgetManager GetInstance (Context context) => new AppWidgetManager ();
 
 		public void UpdateAppWidget (ComponentName provider, RemoteViews views)
 		{
 			Device.Widget = views;
-			Device.Print ("widget " + provider.ClassName + ":");
-			Device.PrintTree (views.Apply (), "  ");
-			foreach (var c in views.Clicks)
-				Device.Print ("  click " + Device.ResourceName ("Id", c.Key) + " -> " + c.Value);
+			var root = views.Apply ();
+			var shown = "widget " + provider.ClassName + ":" + string.Concat (views.Clicks.Select (c => " | " + root.FindViewById (c.Key).Describe () + " -> " + c.Value));
+			if (shown != last)
+				Device.Print (last = shown);
 		}
 
 		// A tap on a widget button, as the launcher makes it.

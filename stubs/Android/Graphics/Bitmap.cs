@@ -8,10 +8,12 @@ namespace Android.Graphics
 	public sealed partial class Bitmap : Java.Lang.Object
 	{
 		internal byte [] Png;
+		internal string Name;
 
-		internal Bitmap (byte [] png)
+		internal Bitmap (byte [] png, string name)
 		{
 			Png = png;
+			Name = name;
 		}
 
 		public bool Compress (CompressFormat format, int quality, Stream stream)
@@ -25,7 +27,7 @@ namespace Android.Graphics
 	{
 		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id)
 		{
-			return new Bitmap (File.ReadAllBytes (Device.ResourcePath ("drawable", "Drawable", id)));
+			return new Bitmap (File.ReadAllBytes (Device.ResourcePath ("drawable", "Drawable", id)), Device.ResourceName ("Drawable", id));
 		}
 	}
 
