@@ -143,7 +143,7 @@ namespace Android
 		// The Java name of a component, as Xamarin names it: the Name given, else namespace in lower case.
 		public static string JavaName (Type t)
 		{
-			var named = t.GetCustomAttributes (false).Select (a => a.GetType ().GetProperty ("Name")?.GetValue (a) as string).FirstOrDefault (n => !string.IsNullOrEmpty (n));
+			var named = t.GetCustomAttributes (false).Select (a => (a as ServiceAttribute)?.Name ?? (a as ActivityAttribute)?.Name ?? (a as BroadcastReceiverAttribute)?.Name).FirstOrDefault (n => !string.IsNullOrEmpty (n));
 			return named ?? t.Namespace.ToLowerInvariant () + "." + t.Name;
 		}
 
