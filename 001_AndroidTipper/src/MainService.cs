@@ -390,8 +390,8 @@ namespace AndroidTipper
                     if (__retpak._BoolRet)
                     {
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
-                        m_ClientStatus.UserInfo.UserTicket = retpak._Newticket;
-                        m_ClientStatus.UserTicker = retpak._Newticket;
+                        m_ClientStatus.UserInfo.UserTicket = __retpak._Newticket;
+                        m_ClientStatus.UserTicker = __retpak._Newticket;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
                         SignToday = retpak.SignedToday;
@@ -692,8 +692,8 @@ namespace AndroidTipper
                     if (__retpak._BoolRet)
                     {
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
-                        m_ClientStatus.UserInfo.UserTicket = retpak._Newticket;
-                        m_ClientStatus.UserTicker = retpak._Newticket;
+                        m_ClientStatus.UserInfo.UserTicket = __retpak._Newticket;
+                        m_ClientStatus.UserTicker = __retpak._Newticket;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
                         SignToday = retpak.SignedToday;

@@ -83,7 +83,7 @@ namespace Server
 			Console.WriteLine("GET " + ctx.Request.RawUrl + " " + ctx.Response.StatusCode);
 		}
 
-		// A stale ticket is refused; each answer carries a new ticket, except acknowledgements and a refused sign-in (the app keeps its ticket there).
+		// A stale ticket is refused; each answer carries a new ticket, except a refused sign-in (the app keeps its ticket there).
 		User Check(int userID, string ticket, ResultPak ret, bool renew = true)
 		{
 			User u = _Users.FirstOrDefault(x => x.ID == userID);
@@ -159,7 +159,7 @@ namespace Server
 		public ResultPak SetMessageRecieved(ClientTypes clientType, AppTypes appType, int userID, string ticket, string hash, string idList)
 		{
 			ResultPak ret = new ResultPak();
-			User u = Check(userID, ticket, ret, false);
+			User u = Check(userID, ticket, ret);
 			if (u != null)
 				Remove(u.Messages, idList, m => m.MessageID);
 			return ret;
@@ -175,7 +175,7 @@ namespace Server
 		public ResultPak SetRadarRecieved(ClientTypes clientType, AppTypes appType, int userID, string ticket, string hash, string idList)
 		{
 			ResultPak ret = new ResultPak();
-			User u = Check(userID, ticket, ret, false);
+			User u = Check(userID, ticket, ret);
 			if (u != null)
 				Remove(u.Radars, idList, r => r.RadarID);
 			return ret;
