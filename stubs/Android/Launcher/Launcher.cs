@@ -32,6 +32,7 @@ public static class Launcher
 				}
 			}
 		}
+		Environment.Exit (0);	// the app's own threads end with the device
 		return 0;
 	}
 
