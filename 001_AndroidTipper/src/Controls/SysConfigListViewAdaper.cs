@@ -9,12 +9,10 @@ namespace AndroidTipper.Controls
     {
         static readonly string[] Titles = { "声音提醒", "震动提醒", "语音播报" };
         Activity m_Context;
-        List<myItem> m_Items;
 
         public SysConfigListViewAdaper(Activity context, List<myItem> items)
         {
             m_Context = context;
-            m_Items = items;
         }
 
         public override int Count

@@ -45,8 +45,6 @@ namespace Android.App
 		{
 		}
 
-		internal void Create () => OnCreate (null);
-
 		public virtual void SetContentView (int layoutResId)
 		{
 			ContentView = LayoutInflater.Inflate (layoutResId, null);

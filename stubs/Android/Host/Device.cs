@@ -116,11 +116,12 @@ namespace Android
 				?? AppAssembly.GetTypes ().FirstOrDefault (t => t.FullName.Equals (name, StringComparison.OrdinalIgnoreCase));
 		}
 
-		// Resource ids of the app's R (Resource.Id, Resource.Layout, ...).
+		// A kind of the app's R: Resource.Id, Resource.Layout, ...
+		static Type R (string kind) => AppAssembly.GetType (AppAssembly.GetName ().Name + ".Resource+" + kind);
+
 		public static int ResourceId (string kind, string name)
 		{
-			var t = AppAssembly.GetType (AppAssembly.GetName ().Name + ".Resource+" + kind);
-			var f = t?.GetField (name);
+			var f = R (kind)?.GetField (name);
 			if (f == null)
 				throw new InvalidOperationException ("Resource not found: " + kind + "." + name);
 			return (int) f.GetValue (null);
@@ -128,8 +129,7 @@ namespace Android
 
 		public static string ResourceName (string kind, int id)
 		{
-			var t = AppAssembly.GetType (AppAssembly.GetName ().Name + ".Resource+" + kind);
-			return t?.GetFields ().FirstOrDefault (f => f.IsLiteral && (int) f.GetValue (null) == id)?.Name;
+			return R (kind)?.GetFields ().FirstOrDefault (f => f.IsLiteral && (int) f.GetValue (null) == id)?.Name;
 		}
 
 		public static string ResourcePath (string folder, string kind, int id)

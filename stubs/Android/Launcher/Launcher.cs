@@ -71,7 +71,7 @@ public static class Launcher
 		case "popup": Device.Run (() => (Device.Popup ?? throw new InvalidOperationException ("no popup menu")).Tap (arg)); break;
 		case "notification": Device.Run (() => NotificationManager.Tap (int.Parse (arg))); break;
 		case "widget": Device.Run (() => AppWidgetManager.Tap (arg)); break;
-		case "link": Device.Run (() => Device.Top.FindViewById (Device.ResourceId ("Id", "webView")).Let<WebView> (w => w.TapLink (arg))); break;
+		case "link": Device.Run (() => ((WebView) (Device.Top?.FindViewById (Device.ResourceId ("Id", "webView")) ?? throw new InvalidOperationException ("no web view on screen"))).TapLink (arg)); break;
 		case "back": Device.Run (() => Device.Top?.OnKeyDown (Keycode.Back, new KeyEvent (0, Keycode.Back))); break;
 		case "tick": Device.Run (() => Application.Context.SendBroadcast (new Intent (Intent.ActionTimeTick))); break;
 		case "am": Device.Run (() => Am (arg.Split (' '))); break;
@@ -91,14 +91,12 @@ public static class Launcher
 		}
 	}
 
-	static void Let<T> (this View v, Action<T> a) where T : View => a ((T) (v ?? throw new InvalidOperationException ("no web view on screen")));
-
 	// am start <class> | am broadcast <action>, with --es key value / --ei key number extras.
 	static void Am (string [] p)
 	{
 		var intent = p [0] == "start" ? new Intent (Application.Context, Device.FindType (p [1]) ?? Device.FindType (Device.AppAssembly.GetName ().Name + "." + p [1]) ?? throw new InvalidOperationException ("no class " + p [1]))
 			: new Intent (p [1]);
-		for (int i = 2; i + 2 < p.Length + 1; i += 3) {
+		for (int i = 2; i + 2 < p.Length; i += 3) {
 			if (p [i] == "--ei")
 				intent.PutExtra (p [i + 1], int.Parse (p [i + 2]));
 			else

@@ -39,10 +39,6 @@ namespace Android.Views
 
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 
-		public virtual void SetBackgroundResource (int resid)
-		{
-		}
-
 		// A tap on the view, as the launcher makes it.
 		public virtual bool PerformClick ()
 		{
@@ -98,7 +94,6 @@ namespace Android.Views
 	public enum Keycode
 	{
 		Back = 4,
-		Menu = 82,
 	}
 
 	public class KeyEvent : Java.Lang.Object
@@ -127,7 +122,6 @@ namespace Android.Util
 	{
 		public static int Info (string tag, string msg) => Print ("I", tag, msg);
 		public static int Error (string tag, string msg) => Print ("E", tag, msg);
-		public static int Debug (string tag, string msg) => Print ("D", tag, msg);
 
 		static int Print (string level, string tag, string msg)
 		{

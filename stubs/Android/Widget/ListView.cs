@@ -1,6 +1,7 @@
 // Stand-in for Android.Widget.ListView, AdapterView and BaseAdapter: a list prints one row a
 // position from its adapter; a tap on a row raises ItemClick.
 using System;
+using System.Linq;
 using Android.Content;
 using Android.Util;
 using Android.Views;
@@ -59,22 +60,13 @@ namespace Android.Widget
 			if (Adapter == null)
 				return " (no adapter)";
 			var s = " rows " + Adapter.Count;
-			for (int i = 0; i < Adapter.Count; i++) {
-				var w = new System.IO.StringWriter ();
-				Describe (Row (i), w);
-				s += "\n      row " + i + ":" + w;
-			}
+			for (int i = 0; i < Adapter.Count; i++)
+				s += "\n      row " + i + ":" + Leaves (Row (i));
 			return s;
 		}
 
-		static void Describe (View v, System.IO.TextWriter w)
-		{
-			if (!(v is ViewGroup))
-				w.Write (" " + v.Describe ());
-			if (v is ViewGroup g)
-				foreach (var c in g.Children)
-					Describe (c, w);
-		}
+		// A row on one line: the views without children, in order.
+		static string Leaves (View v) => v is ViewGroup g ? string.Concat (g.Children.Select (Leaves)) : " " + v.Describe ();
 
 		public interface IOnItemClickListener : Android.Runtime.IJavaObject
 		{
