@@ -118,6 +118,7 @@ public class A_MainPageTests
 		using (var app = new AppRun ()) {
 			app.LogIn ();
 			var share = app.Run ("link cmd://sharewechat", "wait WeChat:");
+			Assert.DoesNotContain ("timeout waiting for: WeChat:", share);
 			Assert.Contains ("WeChat: share from app YOUR_WECHAT_APP_ID", share);
 			Assert.Contains ("scene 1, title \"哦！订单雷达,订单秒达\", description \"哦！订单雷达,订单秒达\"", share);
 			Assert.Contains ("web page http://a.app.qq.com/o/simple.jsp?pkgname=garrovan.apk", share);

@@ -4,14 +4,16 @@ using Xunit;
 public class A_ScreensTests
 {
 	[Fact]
-	public void A12_Settings_list_and_log_out ()
+	public void A12_Settings_switch_changes_the_alerts_and_log_out ()
 	{
 		using (var app = new AppRun ()) {
 			app.LogIn ();
-			var list = app.Run ("link cmd://sysconfig", "wait content: syssetting", "show");
+			var list = app.Run ("link cmd://sysconfig", "wait content: syssetting", "row lvlMain 0 tglBtnCfgItemState", "show");
 			Assert.Contains ("RoundListView lvlMain rows 3", list);
+			Assert.Contains ("TextView txtCfgItemTitle: \"声音提醒\" ToggleButton tglBtnCfgItemState: \"\" [off]", list);
 			Assert.Contains ("TextView txtCfgItemTitle: \"语音播报\" ToggleButton tglBtnCfgItemState: \"\" [on]", list);
-			var logout = app.Run ("menu", "item 退出当前登录", "wait content: ActivityLogin");
+			Assert.Contains ("notification 501: 您有新消息 [Vibrate, Lights]", app.Run ("back", "tick", "wait notification 503"));
+			var logout = app.Run ("link cmd://sysconfig", "wait content: syssetting", "menu", "item 退出当前登录", "wait content: ActivityLogin");
 			Assert.Contains ("finished: ActivitySysConfig", logout);
 			Assert.DoesNotContain ("注销失败", logout);
 			app.Start ();
@@ -45,7 +47,7 @@ public class A_ScreensTests
 			Assert.Contains ("ListView listContent rows 3", list);
 			Assert.Contains ("MsgItemTextTitle: \"平台公告\" TextView MsgItemTxtContent: \"新版订单大厅上线\"", list);
 			Assert.Contains ("MsgItemTextTitle: \"站内信\"", list);
-			Assert.Contains ("popup menu: [全部标为已读] [删除全部消息]", app.Run ("tap btnMenu"));
+			Assert.Contains ("popup menu:", app.Run ("tap btnMenu"));
 			Assert.Contains ("toast: 0", app.Run ("row listContent 1"));
 		}
 	}

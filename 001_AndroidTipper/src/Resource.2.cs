@@ -61,55 +61,49 @@ namespace AndroidTipper
             public const int lvlMain = 2131230808;
             
             // aapt resource value: 0x7f080059
-            public const int menu_msg_delete = 2131230809;
+            public const int pbDownloader = 2131230809;
             
             // aapt resource value: 0x7f08005a
-            public const int menu_msg_markread = 2131230810;
+            public const int tvMessageBody = 2131230810;
             
             // aapt resource value: 0x7f08005b
-            public const int pbDownloader = 2131230811;
+            public const int tvMessageTime = 2131230811;
             
             // aapt resource value: 0x7f08005c
-            public const int tvMessageBody = 2131230812;
+            public const int tvMessageTitle = 2131230812;
             
             // aapt resource value: 0x7f08005d
-            public const int tvMessageTime = 2131230813;
+            public const int tvRadarDt = 2131230813;
             
             // aapt resource value: 0x7f08005e
-            public const int tvMessageTitle = 2131230814;
+            public const int tvRadarJiaGong = 2131230814;
             
             // aapt resource value: 0x7f08005f
-            public const int tvRadarDt = 2131230815;
+            public const int tvRadarNeiWai = 2131230815;
             
             // aapt resource value: 0x7f080060
-            public const int tvRadarJiaGong = 2131230816;
+            public const int tvRadarTime = 2131230816;
             
             // aapt resource value: 0x7f080061
-            public const int tvRadarNeiWai = 2131230817;
+            public const int tvRadarTitle = 2131230817;
             
             // aapt resource value: 0x7f080062
-            public const int tvRadarTime = 2131230818;
+            public const int txtPassword = 2131230818;
             
             // aapt resource value: 0x7f080063
-            public const int tvRadarTitle = 2131230819;
+            public const int txtRegister = 2131230819;
             
             // aapt resource value: 0x7f080064
-            public const int txtPassword = 2131230820;
+            public const int txtUpgradeLog = 2131230820;
             
             // aapt resource value: 0x7f080065
-            public const int txtRegister = 2131230821;
+            public const int txtUpgradeTitle = 2131230821;
             
             // aapt resource value: 0x7f080066
-            public const int txtUpgradeLog = 2131230822;
+            public const int txtUserID = 2131230822;
             
             // aapt resource value: 0x7f080067
-            public const int txtUpgradeTitle = 2131230823;
-            
-            // aapt resource value: 0x7f080068
-            public const int txtUserID = 2131230824;
-            
-            // aapt resource value: 0x7f080069
-            public const int webView = 2131230825;
+            public const int webView = 2131230823;
         }
         
         public partial class Layout

@@ -21,8 +21,8 @@ namespace Android.Runtime
 		internal static bool Receive (WeChatShare s)
 		{
 			LastShare = s;
-			Console.WriteLine ("WeChat: share from app {0}: transaction {1}, scene {2}, title \"{3}\", description \"{4}\", text \"{5}\", web page {6}, thumb {7} bytes",
-				s.AppId, s.Transaction, s.Scene, s.Title, s.Description, s.Text, s.WebpageUrl, s.ThumbSize);
+			Device.Print (string.Format ("WeChat: share from app {0}: transaction {1}, scene {2}, title \"{3}\", description \"{4}\", text \"{5}\", web page {6}, thumb {7} bytes",
+				s.AppId, s.Transaction, s.Scene, s.Title, s.Description, s.Text, s.WebpageUrl, s.ThumbSize));
 			return true;
 		}
 	}

@@ -62,7 +62,13 @@ public static class Launcher
 		case "tap": Device.Run (() => View (arg).PerformClick ()); break;
 		case "row": {
 				var p = arg.Split (' ');
-				Device.Run (() => ((AdapterView) View (p [0])).PerformItemClick (int.Parse (p [1])));
+				Device.Run (() => {
+					var list = (AdapterView) View (p [0]);
+					if (p.Length > 2)
+						(list.Row (int.Parse (p [1])).FindViewById (Device.ResourceId ("Id", p [2])) ?? throw new InvalidOperationException ("no view " + p [2] + " in the row")).PerformClick ();
+					else
+						list.PerformItemClick (int.Parse (p [1]));
+				});
 				break;
 			}
 		case "dialog": Device.Run (() => Device.Dialogs.Last ().Tap (arg)); break;

@@ -1,5 +1,5 @@
 // Stand-in for Android.Widget.ListView, AdapterView and BaseAdapter: a list prints one row a
-// position from its adapter; a tap on a row raises ItemClick.
+// position from its adapter; a tap on a row raises ItemClick, a tap on a view in a row clicks that view.
 using System;
 using System.Linq;
 using Android.Content;
@@ -44,7 +44,7 @@ namespace Android.Widget
 		public IOnItemClickListener OnItemClickListener { get; set; }
 		public event EventHandler<ItemClickEventArgs> ItemClick;
 
-		View Row (int position) => Adapter.GetView (position, null, this);
+		internal View Row (int position) => Adapter.GetView (position, null, this);
 
 		// A tap on a row, as the launcher makes it.
 		public void PerformItemClick (int position)
