@@ -12,7 +12,7 @@ public class A_ScreensTests
 			Assert.Contains ("RoundListView lvlMain rows 3", list);
 			Assert.Contains ("TextView txtCfgItemTitle: \"声音提醒\" ToggleButton tglBtnCfgItemState: \"\" [off]", list);
 			Assert.Contains ("TextView txtCfgItemTitle: \"语音播报\" ToggleButton tglBtnCfgItemState: \"\" [on]", list);
-			Assert.Contains ("notification 501: 您有新消息 [Vibrate, Lights]", app.Run ("back", "tick", "wait notification 503"));
+			Assert.Contains ("notification 501: 您有新消息 [Vibrate, Lights]", app.Run ("back", "wait notification 503"));
 			var logout = app.Run ("link cmd://sysconfig", "wait content: syssetting", "menu", "item 退出当前登录", "wait content: ActivityLogin");
 			Assert.Contains ("finished: ActivitySysConfig", logout);
 			Assert.DoesNotContain ("注销失败", logout);
