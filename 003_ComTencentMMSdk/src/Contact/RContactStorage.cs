@@ -100,15 +100,18 @@ namespace Com.Tencent.MM.Sdk.Contact {
             // A Java string is created for the argument and must be freed after the call whatever
             // the result.
             IntPtr native_p0 = JNIEnv.NewString (p0);
-            global::Com.Tencent.MM.Sdk.Contact.RContact __ret;
-            if (GetType () == ThresholdType)
-                __ret = Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Contact.RContact> (JNIEnv.CallObjectMethod  (Handle, id_get_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-            else
-                __ret = Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Contact.RContact> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_get_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-            // Deleted only after both call paths have finished with the argument, so the Java side
-            // never sees a freed reference.
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __ret;
+            try {
+                global::Com.Tencent.MM.Sdk.Contact.RContact __ret;
+                if (GetType () == ThresholdType)
+                    __ret = Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Contact.RContact> (JNIEnv.CallObjectMethod  (Handle, id_get_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Contact.RContact> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_get_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                // Deleted only after both call paths have finished with the argument, so the Java side
+                // never sees a freed reference.
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate cb_getColumns;

@@ -321,7 +321,6 @@ namespace Com.Tencent.MM.Sdk.Conversation
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (native_p0)), 
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.DeleteLocalRef (native_p0);
 					return;
 				}
 

@@ -201,14 +201,14 @@ namespace Com.Tencent.MM.Sdk.Storage {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				Android.Database.ICursor __ret = global::Java.Lang.Object.GetObject<Android.Database.ICursor> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getCursorForProjection_Landroid_content_ContentValues_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
 				// Changes Java made to the array elements are copied back into p1, then the local
 				// array reference is released.
 				if (p1 != null) {
 					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
-				return __ret;
-			} finally {
 			}
 		}
 

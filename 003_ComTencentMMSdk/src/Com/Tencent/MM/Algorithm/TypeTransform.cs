@@ -40,15 +40,18 @@ namespace Com.Tencent.MM.Algorithm {
             // The managed bytes are copied into a new Java array for the call; with a null
             // argument nothing is copied and a null array is passed.
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayHLToInt_arrayB, new JValue (native_p0));
-            // After the call the Java array is copied back into p0, so any change the Java method
-            // makes to its argument shows up in the caller's array. The local reference is freed
-            // only when one was created.
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayHLToInt_arrayB, new JValue (native_p0));
+                return __ret;
+            } finally {
+                // After the call the Java array is copied back into p0, so any change the Java method
+                // makes to its argument shows up in the caller's array. The local reference is freed
+                // only when one was created.
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayHLToInt_arrayBI;
@@ -58,12 +61,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayHLToInt_arrayBI == IntPtr.Zero)
                 id_byteArrayHLToInt_arrayBI = JNIEnv.GetStaticMethodID (class_ref, "byteArrayHLToInt", "([BI)I");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayHLToInt_arrayBI, new JValue (native_p0), new JValue (p1));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayHLToInt_arrayBI, new JValue (native_p0), new JValue (p1));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayHLToLong_arrayB;
@@ -73,12 +79,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayHLToLong_arrayB == IntPtr.Zero)
                 id_byteArrayHLToLong_arrayB = JNIEnv.GetStaticMethodID (class_ref, "byteArrayHLToLong", "([B)J");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayHLToLong_arrayB, new JValue (native_p0));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayHLToLong_arrayB, new JValue (native_p0));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayHLToLong_arrayBI;
@@ -88,12 +97,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayHLToLong_arrayBI == IntPtr.Zero)
                 id_byteArrayHLToLong_arrayBI = JNIEnv.GetStaticMethodID (class_ref, "byteArrayHLToLong", "([BI)J");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayHLToLong_arrayBI, new JValue (native_p0), new JValue (p1));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayHLToLong_arrayBI, new JValue (native_p0), new JValue (p1));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayLHToInt_arrayB;
@@ -103,12 +115,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayLHToInt_arrayB == IntPtr.Zero)
                 id_byteArrayLHToInt_arrayB = JNIEnv.GetStaticMethodID (class_ref, "byteArrayLHToInt", "([B)I");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayLHToInt_arrayB, new JValue (native_p0));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayLHToInt_arrayB, new JValue (native_p0));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayLHToInt_arrayBI;
@@ -118,12 +133,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayLHToInt_arrayBI == IntPtr.Zero)
                 id_byteArrayLHToInt_arrayBI = JNIEnv.GetStaticMethodID (class_ref, "byteArrayLHToInt", "([BI)I");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayLHToInt_arrayBI, new JValue (native_p0), new JValue (p1));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_byteArrayLHToInt_arrayBI, new JValue (native_p0), new JValue (p1));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayLHToLong_arrayB;
@@ -133,12 +151,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayLHToLong_arrayB == IntPtr.Zero)
                 id_byteArrayLHToLong_arrayB = JNIEnv.GetStaticMethodID (class_ref, "byteArrayLHToLong", "([B)J");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayLHToLong_arrayB, new JValue (native_p0));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayLHToLong_arrayB, new JValue (native_p0));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_byteArrayLHToLong_arrayBI;
@@ -148,12 +169,15 @@ namespace Com.Tencent.MM.Algorithm {
             if (id_byteArrayLHToLong_arrayBI == IntPtr.Zero)
                 id_byteArrayLHToLong_arrayBI = JNIEnv.GetStaticMethodID (class_ref, "byteArrayLHToLong", "([BI)J");
             IntPtr native_p0 = JNIEnv.NewArray (p0);
-            long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayLHToLong_arrayBI, new JValue (native_p0), new JValue (p1));
-            if (p0 != null) {
-                JNIEnv.CopyArray (native_p0, p0);
-                JNIEnv.DeleteLocalRef (native_p0);
+            try {
+                long __ret = JNIEnv.CallStaticLongMethod  (class_ref, id_byteArrayLHToLong_arrayBI, new JValue (native_p0), new JValue (p1));
+                return __ret;
+            } finally {
+                if (p0 != null) {
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
-            return __ret;
         }
 
         static IntPtr id_intToByteArrayHL_I;

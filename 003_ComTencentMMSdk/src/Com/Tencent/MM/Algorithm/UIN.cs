@@ -230,9 +230,12 @@ namespace Com.Tencent.MM.Algorithm {
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)I");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0));
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0));
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 	}
