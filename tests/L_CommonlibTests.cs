@@ -13,11 +13,14 @@ public class L_CommonlibTests
 	{
 		var cs = LoggedIn ();
 		Assert.Equal (UtilFun.MD5 ("YOUR_HASH_SALT" + "T42" + "1001"), cs.GetHash ());
-		Assert.Equal ("http://m.e.dorvenix.com/auth.aspx?tkt=T42&uid=1001&hash=" + cs.GetHash () + "&return=http%3A%2F%2Fm.e.dorvenix.com%2Fmy%2F%3Fa%3D1+2",
+		Assert.Equal ("http://m.e.dorvenix.com/auth.aspx?tkt=T42&uid=1001&hash=" + Java.Net.URLEncoder.Encode (cs.GetHash ()) + "&return=http%3A%2F%2Fm.e.dorvenix.com%2Fmy%2F%3Fa%3D1+2",
 			cs.GetAuthUrl ("http://m.e.dorvenix.com/", "auth.aspx", "http://m.e.dorvenix.com/my/?a=1 2"));
 		Assert.Equal ("Mivovan:Android:version=100:tkt=T42:uid=1001:hash=" + cs.GetHash (), cs.GetUserAgent ());
 		cs.UserTicker = "T43";
 		Assert.NotEqual (UtilFun.MD5 ("YOUR_HASH_SALT" + "T42" + "1001"), cs.GetHash ());
+		cs.UserTicker = "T881";	// its hash holds a '&'
+		var hash = System.Array.Find (cs.GetAuthUrl ("http://m.e.dorvenix.com/", "auth.aspx", "http://m.e.dorvenix.com/").Split ('&'), p => p.StartsWith ("hash=")).Substring (5);
+		Assert.Equal (cs.GetHash (), System.Uri.UnescapeDataString (hash));
 	}
 
 	[Fact]

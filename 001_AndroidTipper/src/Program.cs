@@ -78,7 +78,7 @@ namespace AndroidTipper
                 return sUrl;
             }
 
-            return sRootUrl + sAuthPage + "?tkt=" + MainService.ClientStatus.UserTicker + "&uid=" + MainService.ClientStatus.UserInfo.UserID + "&hash=" + MainService.ClientStatus.GetHash() + "&return=" + Java.Net.URLEncoder.Encode(sUrl);
+            return MainService.ClientStatus.GetAuthUrl(sRootUrl, sAuthPage, sUrl);
            
         }
 

@@ -54,7 +54,7 @@ namespace garroVan.Commonlib.eClient
         }
         public string GetAuthUrl(string sRootUrl, string sAuthPage, string sUrl)
         {
-            return sRootUrl + sAuthPage + "?tkt=" + this.UserTicker + "&uid=" + this.UserInfo.UserID + "&hash=" + this.GetHash() + "&return=" + URLEncoder.Encode(sUrl);
+            return sRootUrl + sAuthPage + "?tkt=" + URLEncoder.Encode(this.UserTicker) + "&uid=" + this.UserInfo.UserID + "&hash=" + URLEncoder.Encode(this.GetHash()) + "&return=" + URLEncoder.Encode(sUrl);
         }     
         public string GetUserAgent()
         {
