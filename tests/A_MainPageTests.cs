@@ -31,7 +31,10 @@ public class A_MainPageTests
 	public void A6_Main_page_commands ()
 	{
 		using (var app = new AppRun ()) {
-			var auto = app.Run ("tap btnRegister", "wait activity: IntBrowser", "link cmd://autologin?uid=13800000001&pwd=pass1", "wait finished: IntBrowser", "wait " + Main);
+			var other = app.Run ("tap btnRegister", "wait activity: IntBrowser", "link http://other.example/x.html", "link cmd://autologin?uid=13800000002&pwd=pass2");
+			Assert.Contains ("toast: 未处理指令autologin", other);
+			Assert.DoesNotContain ("正在登录e订单", other);
+			var auto = app.Run ("back", "link cmd://autologin?uid=13800000001&pwd=pass1", "wait finished: IntBrowser", "wait " + Main);
 			Assert.Contains ("toast: 登陆成功", auto);
 			string Tap (string cmd, string until) => app.Run ("link cmd://" + cmd, "wait " + until);
 			string Back (string cmd, string until) => Tap (cmd, until) + app.Run ("back", "wait activity: ActivityMain");

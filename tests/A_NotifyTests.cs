@@ -29,6 +29,7 @@ public class A_NotifyTests
 		using (var app = new AppRun ()) {
 			Assert.Contains ("toast: 请先登录", app.Run ("widget btnWgtMsg"));
 			Assert.Contains ("toast: 订单雷达...", app.Run ("widget btnWgtRadar"));
+			Assert.Contains ("browser: http://mobile.tipper.example/", app.Run ("widget btnWgtRefresh", "wait browser:"));
 			app.LogIn ();
 			var counts = app.Run ("tick", "wait notification 702", "sleep 300");
 			Assert.Contains ("btnWgtMsg [widget_1_red_tip_2] -> activity ActivityMessageList2", counts);

@@ -9,6 +9,7 @@ public class A_UpgradeTests
 	public void A17_Upgrade_downloads_and_installs_or_reports_a_failed_download ()
 	{
 		using (var app = new AppRun ()) {
+			Assert.Contains ("toast: 下载更新失败", app.Run ("am start ActivityUpgrade", "wait content: upgrade", "tap btnUpgrade", "wait toast:", "back", "wait finished:"));
 			var screen = app.Run (Upgrade + "eOrders.apk", "wait content: upgrade", "show");
 			Assert.Contains ("TextView txtUpgradeTitle: \"发现新版本:1.3.0.0", screen);
 			var done = app.Run ("tap btnUpgrade", "wait installer:");
@@ -35,6 +36,9 @@ public class A_UpgradeTests
 			var none = app.Run ("am start ActiviLogin", "wait GET", "sleep 500");
 			Assert.Contains ("content: ActivityLogin", none);
 			Assert.DoesNotContain ("检测到新版本", none);
+		}
+		using (var app = new AppRun (x => x.Replace ("pak=\"eOrders.apk\"", "pak=\"nosuch.apk\""))) {
+			Assert.Contains ("dialog hidden:", app.Run ("am start ActiviLogin", "wait dialog: 检测到新版本", "dialog 升级", "wait toast: 下载更新失败"));
 		}
 	}
 }

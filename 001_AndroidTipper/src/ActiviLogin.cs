@@ -108,10 +108,16 @@ namespace AndroidTipper
 			                      {
 				Thread.Sleep(1000);
 				FileDownloader oDownloader = new FileDownloader();
-				Uri urlDown = new Uri(new Uri(this.m_NewVersion.Url),m_NewVersion.PakFileName);
-				oDownloader.onProgress +=new Progress(oDownloader_onProgress);
-				string sLocalFile = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath +"/"+ m_NewVersion.PakFileName;
-				oDownloader.Download(urlDown.AbsoluteUri,sLocalFile );
+				try
+				{
+					Uri urlDown = new Uri(new Uri(this.m_NewVersion.Url),m_NewVersion.PakFileName);
+					oDownloader.onProgress +=new Progress(oDownloader_onProgress);
+					string sLocalFile = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath +"/"+ m_NewVersion.PakFileName;
+					oDownloader.Download(urlDown.AbsoluteUri,sLocalFile );
+				}
+				catch (Exception)
+				{
+				}
 					
 				if(oDownloader.Status == DownloaderStatus.Succeed)
 				{
@@ -128,6 +134,7 @@ namespace AndroidTipper
 				{
 					this.RunOnUiThread(()=>
 					            {
+						m_UpgradeDlg.Hide();
 						Toast.MakeText(this,"下载更新失败",ToastLength.Long).Show();
 					});
 				}
@@ -234,6 +241,12 @@ namespace AndroidTipper
 		}
 		
 		
+		protected override void OnDestroy ()
+		{
+			m_TTS.Shutdown ();
+			base.OnDestroy ();
+		}
+
 		void IDisposable.Dispose ()
 		{
 			m_TTS.Dispose ();

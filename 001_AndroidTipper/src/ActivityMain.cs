@@ -171,6 +171,16 @@ namespace AndroidTipper
 
 		}
 
+		protected override void OnDestroy ()
+		{
+			if (Program.MainService != null && Program.MainService.MessageManager != null)
+			{
+				Program.MainService.MessageManager.OnCountChanged -= new EventHandler(MessageManager_OnCountChanged);
+				Program.MainService.RadarManager.OnCountChanged -= new EventHandler(RadarManager_OnCountChanged);
+			}
+			base.OnDestroy ();
+		}
+
 		void RadarManager_OnCountChanged (object sender, EventArgs e)
 		{
 			try
@@ -251,12 +261,14 @@ namespace AndroidTipper
 			if (Program.MainService == null)
 				return;
 		   
-			if (Program.MainService.LogOut())
+			if (!Program.MainService.LogOut())
 			{
 				Toast.MakeText(this,"登出失败，请重试",ToastLength.Long).Show();
 			}
 		    else
 		    {
+		    	m_IsLogin = false;
+		    	SetContentView (Resource.Layout.ActivityLogin);
 		    	Button btnLogin,btnRegister;
 		    	btnLogin = (Button)this.FindViewById (Resource.Id.btnLogin);
 		    	btnLogin.SetOnClickListener (this);
@@ -474,24 +486,25 @@ namespace AndroidTipper
 							} 
 							else 
 							{
-								try
-								{
-									progressDialog.Hide ();
-								}catch
-								{}
-
 								m_IsLogin = true;
-								
-								SetContentView (Resource.Layout.ActivityMain);
-								m_WebView = (WebView)FindViewById (Resource.Id.webView);
-								m_WebView.Settings.JavaScriptEnabled = true;
-								
-								m_WebView.Settings.UserAgentString = "Mivovan:Android:version=100";
-								m_WebView.SetWebViewClient (new MainWebClient(mainact));
-								m_WebView.AlwaysDrawnWithCacheEnabled = false;
-								m_WebView.LoadUrl ("file:///android_asset/html/index.html");
-								ImageButton btnMenu = (ImageButton)this.FindViewById (Resource.Id.btnMenu);		
-								btnMenu.Click += new EventHandler (btnMenu_Click);
+								this.RunOnUiThread (() => {
+									try
+									{
+										progressDialog.Hide ();
+									}catch
+									{}
+
+									SetContentView (Resource.Layout.ActivityMain);
+									m_WebView = (WebView)FindViewById (Resource.Id.webView);
+									m_WebView.Settings.JavaScriptEnabled = true;
+									
+									m_WebView.Settings.UserAgentString = "Mivovan:Android:version=100";
+									m_WebView.SetWebViewClient (new MainWebClient(mainact));
+									m_WebView.AlwaysDrawnWithCacheEnabled = false;
+									m_WebView.LoadUrl ("file:///android_asset/html/index.html");
+									ImageButton btnMenu = (ImageButton)this.FindViewById (Resource.Id.btnMenu);		
+									btnMenu.Click += new EventHandler (btnMenu_Click);
+								});
 							}
 						}).Start ();
 		}

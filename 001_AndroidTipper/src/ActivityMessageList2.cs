@@ -21,6 +21,7 @@ namespace AndroidTipper
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			Program.Current.BindService ();
+			base.OnCreate(savedInstanceState);
 			if(Program.MainService==null || (Program.MainService.IsLogedIn==false))
 			{
 				Toast.MakeText(this,"请先登录",ToastLength.Long).Show();
@@ -28,7 +29,6 @@ namespace AndroidTipper
 				return;
 			}
 			
-			base.OnCreate(savedInstanceState);
 			SetContentView(Resource.Layout.ActivityJSBrowser);
 			
 			m_WebView = (WebView)FindViewById (Resource.Id.webView);

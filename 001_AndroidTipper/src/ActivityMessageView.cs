@@ -35,8 +35,6 @@ namespace AndroidTipper
                 return;
             }
 
-            base.OnCreate(savedInstanceState);
-
             Window.Attributes.Title = string.Empty;
             Window.SetBackgroundDrawableResource(Resource.Drawable.yihly);
     

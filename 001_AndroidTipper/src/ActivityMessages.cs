@@ -27,13 +27,13 @@ namespace AndroidTipper
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
 			Program.Current.BindService();
+			base.OnCreate (savedInstanceState);
 			if  (Program.MainService == null || !Program.MainService.IsLogedIn)
 			{
 				Toast.MakeText(this,"请先登录",ToastLength.Long).Show();
 				Finish();
 				return;
 			}
-			base.OnCreate (savedInstanceState);
 
 			SetContentView(Resource.Layout.messagelist);
 			ListView listView = FindViewById(Resource.Id.listContent) as ListView;

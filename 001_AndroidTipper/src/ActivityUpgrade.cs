@@ -85,17 +85,23 @@ namespace AndroidTipper
                 System.Threading.Thread.Sleep(1000);
 
                 FileDownloader oDownloader = new  FileDownloader();
-                Uri urlVersion = new Uri(new Uri(this.m_VersionUrl), this.m_PakName);
-
-                oDownloader.onProgress += new Progress(oDownloader_onProgress);
-                string sPath = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + "/" + this.m_PakName;
-
-                if (System.IO.File.Exists(sPath))
+                try
                 {
-                    System.IO.File.Delete(sPath);
-                }
+                    Uri urlVersion = new Uri(new Uri(this.m_VersionUrl), this.m_PakName);
 
-                oDownloader.Download(urlVersion.AbsoluteUri, sPath);
+                    oDownloader.onProgress += new Progress(oDownloader_onProgress);
+                    string sPath = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + "/" + this.m_PakName;
+
+                    if (System.IO.File.Exists(sPath))
+                    {
+                        System.IO.File.Delete(sPath);
+                    }
+
+                    oDownloader.Download(urlVersion.AbsoluteUri, sPath);
+                }
+                catch (Exception)
+                {
+                }
                 if (oDownloader.Status == DownloaderStatus.Succeed)
                 {
                     this.RunOnUiThread(() => { btnUpgrade.Text = "下载完成";});
@@ -105,6 +111,7 @@ namespace AndroidTipper
                 else
                 {
                     this.RunOnUiThread(() => Toast.MakeText(this, "下载更新失败", ToastLength.Long).Show());
+                    this.RunOnUiThread(() => btnCancel.Enabled = true);
 
                 }
 

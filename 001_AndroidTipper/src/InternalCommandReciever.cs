@@ -113,7 +113,7 @@ namespace AndroidTipper
 
         public static void openUrl(Context context, string sUrl, bool bAuth)
         {
-            Intent intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(Program.MainService.ClientStatus.GetAuthUrl("http://mobile.tipper.example/", "auth.aspx", sUrl)));
+            Intent intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(Program.Current.GetAuthUrl("http://mobile.tipper.example/", "auth.aspx", sUrl)));
             intent.AddFlags(ActivityFlags.NewTask);
             context.StartActivity(intent);
         }

@@ -106,6 +106,8 @@ namespace AndroidTipper
                 m_ThreadCheck.Interrupt();
                 m_ThreadCheck = null;
             }
+            if (m_TTS != null)
+                m_TTS.Shutdown();
 
             Log.Info("mainservice", "DESTROY:" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             base.OnDestroy();
@@ -152,7 +154,7 @@ namespace AndroidTipper
                 //试图进行登录并保持LOginIfneeded
                 while (_runFlag)
                 {                    
-                    while (!IsLogedIn)
+                    while (_runFlag && !IsLogedIn)
                     {
                         if (Program.Current.Settings.AutoLogin)
                         {
@@ -166,7 +168,7 @@ namespace AndroidTipper
                     {
                         if (!IsLogedIn)
                             break;
-                        
+                        Thread.Sleep(5000);
                     }
                     DateTime dtNow =DateTime.Now;
                       if( dtNow.Hour>=22 || DateTime.Now.Hour<=5)
@@ -224,7 +226,7 @@ namespace AndroidTipper
                     {
                         bool bOk = Login(Program.Current.Settings.UserName, Program.Current.Settings.UserPwd, true);
 
-                        int i = 6;
+                        int i = 0;
                         while (!bOk && i < 6)
                         {
                             bOk = Login(Program.Current.Settings.UserName, Program.Current.Settings.UserPwd, true);
@@ -340,7 +342,7 @@ namespace AndroidTipper
                         {
                         }
                     }
-                    return true;
+                    return _retpak._BoolRet;
                 }
                 catch
                 {
@@ -654,6 +656,10 @@ namespace AndroidTipper
             {
                 sMessage = "网路错误，请重试";
                 return false;
+            }
+            finally
+            {
+                usersvc.Dispose();
             }
 
         }

@@ -91,7 +91,7 @@ namespace AndroidTipper
                 {
                     IntBrowser.OpenUrl(view.Context, "http://m.e.dorvenix.com/my/", true);
                 }
-                else if (uc.CommandName == "autologin")
+                else if (uc.CommandName == "autologin" && IsOwnPage(view.Url))
                 {
                     string uid = uc["uid"];
                     string pwd = uc["pwd"];
@@ -138,6 +138,14 @@ namespace AndroidTipper
         {
 
         }
+        /// <summary>
+        /// 是否本应用打开的页面：本地页面，或与浏览器打开的网址同一网站
+        /// </summary>
+        private bool IsOwnPage(string sUrl)
+        {
+            string sOpened = m_Browser.Intent.GetStringExtra("count");
+            return sUrl.StartsWith("file:///android_asset/") || (sOpened != null && new System.Uri(sOpened).Host == new System.Uri(sUrl).Host);
+        }
         public void ProcessAutoLogin(string sUID ,string  sPwd)
         {
             MyProgressDialog progressBox = new MyProgressDialog(m_Browser);
@@ -180,7 +188,7 @@ namespace AndroidTipper
                 {
                     try
                     {
-                        progressBox.Hide();
+                        m_Browser.RunOnUiThread(() => progressBox.Hide());
                     }
                     catch
                     { }
@@ -298,6 +306,8 @@ namespace AndroidTipper
 
         public override void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon)
         {
+            if (progressBar != null)
+                progressBar.Dismiss();
             progressBar = new MyProgressDialog(view.Context);
             progressBar.Show();        
             base.OnPageStarted(view, url, favicon);

@@ -106,7 +106,7 @@ namespace AndroidTipper
             Intent intent = new Intent(context, typeof(InternalCommandReciever));
             intent.PutExtra("command", PendingintentCommands.CMD_查看雷达详情);
             intent.PutExtra("radarid", nRadarID);
-            return PendingIntent.GetBroadcast(context, PendingintentCommands.CMD_查看雷达详情, intent, PendingIntentFlags.UpdateCurrent);
+            return PendingIntent.GetBroadcast(context, nRadarID, intent, PendingIntentFlags.UpdateCurrent);
 
         }
 

@@ -18,6 +18,7 @@ namespace AndroidTipper
                 {
 
                     ActivityManager am = (ActivityManager)Android.App.Application.Context.GetSystemService(Context.ActivityService);
+                    isServiceRunning = false;
                     foreach (ActivityManager.RunningServiceInfo service in am.GetRunningServices(Int32.MaxValue))
                     {
                         if ("com.eOrders.MainService".Equals(service.Service.ClassName))

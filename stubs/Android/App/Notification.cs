@@ -90,8 +90,9 @@ namespace Android.App
 
 	public sealed class PendingIntent : Java.Lang.Object
 	{
+		static readonly Dictionary<string, PendingIntent> made = new Dictionary<string, PendingIntent> ();
 		readonly Context context;
-		readonly Intent intent;
+		Intent intent;
 		readonly char kind;
 
 		PendingIntent (Context context, Intent intent, char kind)
@@ -101,13 +102,27 @@ namespace Android.App
 			this.kind = kind;
 		}
 
-		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, int flags) => new PendingIntent (context, intent, 'a');
+		// As on a device, one PendingIntent stands for its kind, request code and intent (extras aside):
+		// UpdateCurrent gives it the new extras, CancelCurrent makes a new one, else it stays as it was.
+		static PendingIntent Get (Context context, int requestCode, Intent intent, PendingIntentFlags flags, char kind)
+		{
+			var key = kind + " " + requestCode + " " + intent.ComponentType + " " + intent.Action + " " + intent.Data;
+			lock (made) {
+				if (!made.TryGetValue (key, out var pi) || flags.HasFlag (PendingIntentFlags.CancelCurrent))
+					made [key] = pi = new PendingIntent (context, intent, kind);
+				else if (flags.HasFlag (PendingIntentFlags.UpdateCurrent))
+					pi.intent = intent;
+				return pi;
+			}
+		}
 
-		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 'a');
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, int flags) => Get (context, requestCode, intent, (PendingIntentFlags) flags, 'a');
 
-		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 'b');
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get (context, requestCode, intent, flags, 'a');
 
-		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 's');
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get (context, requestCode, intent, flags, 'b');
+
+		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get (context, requestCode, intent, flags, 's');
 
 		public void Send ()
 		{
