@@ -6,7 +6,7 @@ using Xunit;
 
 public class L_CommonlibTests
 {
-	static ClientStatus LoggedIn () => new ClientStatus { IsLogined = true, UserTicker = "T42", UserInfo = new UserInfo { UserID = 1001 } };
+	static ClientStatus LoggedIn () => new ClientStatus { IsLogined = true, UserTicket = "T42", UserInfo = new UserInfo { UserID = 1001 } };
 
 	[Fact]
 	public void L1_ClientStatus_hash_auth_url_and_user_agent ()
@@ -16,9 +16,9 @@ public class L_CommonlibTests
 		Assert.Equal ("http://m.e.dorvenix.com/auth.aspx?tkt=T42&uid=1001&hash=" + Java.Net.URLEncoder.Encode (cs.GetHash ()) + "&return=http%3A%2F%2Fm.e.dorvenix.com%2Fmy%2F%3Fa%3D1+2",
 			cs.GetAuthUrl ("http://m.e.dorvenix.com/", "auth.aspx", "http://m.e.dorvenix.com/my/?a=1 2"));
 		Assert.Equal ("Mivovan:Android:version=100:tkt=T42:uid=1001:hash=" + cs.GetHash (), cs.GetUserAgent ());
-		cs.UserTicker = "T43";
+		cs.UserTicket = "T43";
 		Assert.NotEqual (UtilFun.MD5 ("YOUR_HASH_SALT" + "T42" + "1001"), cs.GetHash ());
-		cs.UserTicker = "T881";	// its hash holds a '&'
+		cs.UserTicket = "T881";	// its hash holds a '&'
 		var hash = System.Array.Find (cs.GetAuthUrl ("http://m.e.dorvenix.com/", "auth.aspx", "http://m.e.dorvenix.com/").Split ('&'), p => p.StartsWith ("hash=")).Substring (5);
 		Assert.Equal (cs.GetHash (), System.Uri.UnescapeDataString (hash));
 	}

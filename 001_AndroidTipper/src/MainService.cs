@@ -190,12 +190,12 @@ namespace AndroidTipper
                 try
                 {
                     UserSvc usersvc = new UserSvc();
-                    RetPakKeepAlive retpak = usersvc.KeepAlive(ClientTypes.APP, true, AppTypes.Android, true, ClientStatus.UserInfo.UserID, true, ClientStatus.UserTicker, string.Empty);
+                    RetPakKeepAlive retpak = usersvc.KeepAlive(ClientTypes.APP, true, AppTypes.Android, true, ClientStatus.UserInfo.UserID, true, ClientStatus.UserTicket, string.Empty);
                     if (retpak._BoolRet)
                     {
                         m_ClientStatus.UserInfo.UserTicket = retpak._Newticket;
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
-                        m_ClientStatus.UserTicker = retpak._Newticket;
+                        m_ClientStatus.UserTicket = retpak._Newticket;
                         SignToday = retpak.SignedToday;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
@@ -266,7 +266,7 @@ namespace AndroidTipper
                     }
                     m_ClientStatus.IsLogined = true;
                     m_ClientStatus.DtLastTicketTime = DateTime.Now;
-                    m_ClientStatus.UserTicker = retpak.Ticket;
+                    m_ClientStatus.UserTicket = retpak.Ticket;
                     UserInfo ui = new UserInfo();
                     ui.UserID = retpak.User._UserID;
                     ui.UserLogin = sUname;
@@ -330,7 +330,7 @@ namespace AndroidTipper
                     {
                         return false;
                     }
-                    RetPakLogin _retpak = usersvc.AppLogout(ClientTypes.APP, true, AppTypes.Android, true, ClientStatus.UserInfo.UserID, true, ClientStatus.UserTicker, "dsfsdfsd");
+                    RetPakLogin _retpak = usersvc.AppLogout(ClientTypes.APP, true, AppTypes.Android, true, ClientStatus.UserInfo.UserID, true, ClientStatus.UserTicket, "dsfsdfsd");
                     if (_retpak._BoolRet)
                     {
                         m_ClientStatus = null;
@@ -369,12 +369,12 @@ namespace AndroidTipper
 
             try
             {
-                RetPakMessageList retpak = usersvc.GetMessageList(ClientTypes.APP, true, AppTypes.Android, true, ClientStatus.UserInfo.UserID, true, ClientStatus.UserTicker, string.Empty);
+                RetPakMessageList retpak = usersvc.GetMessageList(ClientTypes.APP, true, AppTypes.Android, true, ClientStatus.UserInfo.UserID, true, ClientStatus.UserTicket, string.Empty);
                 if (retpak._BoolRet)
                 {
                     m_ClientStatus.DtLastTicketTime = DateTime.Now;
                     m_ClientStatus.UserInfo.UserTicket = retpak._Newticket;
-                    m_ClientStatus.UserTicker = retpak._Newticket;
+                    m_ClientStatus.UserTicket = retpak._Newticket;
 
                     List<LocalMessage> mLst = LocalMessage.FromArray(retpak.MessageList);
                     int iRet = MessageManager.AppendMessages(mLst);
@@ -387,13 +387,13 @@ namespace AndroidTipper
                         strLst += string.Format("{0},", o.MessageID);
                     }
 
-                    ResultPak __retpak = usersvc.SetMessageRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicker, m_ClientStatus.GetHash(), strLst);
+                    ResultPak __retpak = usersvc.SetMessageRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, m_ClientStatus.GetHash(), strLst);
 
                     if (__retpak._BoolRet)
                     {
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
                         m_ClientStatus.UserInfo.UserTicket = __retpak._Newticket;
-                        m_ClientStatus.UserTicker = __retpak._Newticket;
+                        m_ClientStatus.UserTicket = __retpak._Newticket;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
                         SignToday = retpak.SignedToday;
@@ -630,12 +630,12 @@ namespace AndroidTipper
             UserSvc usersvc = new UserSvc();
             try
             {
-                RetPakSignin retpak = usersvc.SignInEverday(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicker, string.Empty);
+                RetPakSignin retpak = usersvc.SignInEverday(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, string.Empty);
                 if (retpak._BoolRet)
                 {
                     m_ClientStatus.DtLastTicketTime = DateTime.Now;
                     m_ClientStatus.UserInfo.UserTicket = retpak._Newticket;
-                    m_ClientStatus.UserTicker = retpak._Newticket;
+                    m_ClientStatus.UserTicket = retpak._Newticket;
                     sMessage = "手指轻轻一抖，" + retpak.Point.ToString() + "分到手";
                     if (Program.Current.Settings.AlertSpeech&&_CanSpeech)
                     {
@@ -668,12 +668,12 @@ namespace AndroidTipper
             UserSvc usersvc = new UserSvc();
             try
             {
-                RetPakRadarList retpak = usersvc.GetRadarList(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicker, string.Empty);
+                RetPakRadarList retpak = usersvc.GetRadarList(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, string.Empty);
                 if (retpak._BoolRet)
                 {
                     m_ClientStatus.DtLastTicketTime = DateTime.Now;
                     m_ClientStatus.UserInfo.UserTicket = retpak._Newticket;
-                    m_ClientStatus.UserTicker = retpak._Newticket;
+                    m_ClientStatus.UserTicket = retpak._Newticket;
                     List<LocalRadarMsg> oList = LocalRadarMsg.FromArray(retpak.MessageList);
                     int iRet = RadarManager.AppendMessages(oList);
                     usersvc.Dispose();
@@ -694,12 +694,12 @@ namespace AndroidTipper
                     {
                         strLst += string.Format("{0},", o.RadarID);
                     }
-                    ResultPak __retpak = usersvc.SetRadarRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicker, m_ClientStatus.GetHash(), strLst);
+                    ResultPak __retpak = usersvc.SetRadarRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, m_ClientStatus.GetHash(), strLst);
                     if (__retpak._BoolRet)
                     {
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
                         m_ClientStatus.UserInfo.UserTicket = __retpak._Newticket;
-                        m_ClientStatus.UserTicker = __retpak._Newticket;
+                        m_ClientStatus.UserTicket = __retpak._Newticket;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
                         SignToday = retpak.SignedToday;

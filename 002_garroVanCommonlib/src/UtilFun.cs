@@ -31,8 +31,7 @@ namespace garroVan.Commonlib
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
             byte[] b = Encoding.Unicode.GetBytes(sInput);
             byte[] output = md5.ComputeHash(b);
-            string Str = Encoding.Unicode.GetString(output);
-            return Str;
+            return Encoding.Unicode.GetString(output);
         }
     }
 }

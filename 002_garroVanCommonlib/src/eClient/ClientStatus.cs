@@ -9,7 +9,7 @@ namespace garroVan.Commonlib.eClient
     public class ClientStatus
     {            
         private bool _IsLogined = false;
-        private string _UserTicker = string.Empty;
+        private string _UserTicket = string.Empty;
         //最近接收通知的时间
         private DateTime _dtLastTicketTime = DateTime.Now;
         private UserInfo _UserInfo;
@@ -20,10 +20,10 @@ namespace garroVan.Commonlib.eClient
             set { _IsLogined = value; }
         }
         //身份标识用以程序访问接口的验证
-        public string UserTicker
+        public string UserTicket
         {
-            get { return _UserTicker; }
-            set { _UserTicker = value; }
+            get { return _UserTicket; }
+            set { _UserTicket = value; }
         }
         //最近接收通知的时间
         public DateTime DtLastTicketTime
@@ -50,15 +50,15 @@ namespace garroVan.Commonlib.eClient
 
         public string GetHash()
         {
-            return UtilFun.MD5("YOUR_HASH_SALT"  + this.UserTicker + this.UserInfo.UserID.ToString()); 
+            return UtilFun.MD5("YOUR_HASH_SALT"  + this.UserTicket + this.UserInfo.UserID.ToString()); 
         }
         public string GetAuthUrl(string sRootUrl, string sAuthPage, string sUrl)
         {
-            return sRootUrl + sAuthPage + "?tkt=" + URLEncoder.Encode(this.UserTicker) + "&uid=" + this.UserInfo.UserID + "&hash=" + URLEncoder.Encode(this.GetHash()) + "&return=" + URLEncoder.Encode(sUrl);
+            return sRootUrl + sAuthPage + "?tkt=" + URLEncoder.Encode(this.UserTicket) + "&uid=" + this.UserInfo.UserID + "&hash=" + URLEncoder.Encode(this.GetHash()) + "&return=" + URLEncoder.Encode(sUrl);
         }     
         public string GetUserAgent()
         {
-            return string.Format("Mivovan:Android:version=100:tkt={0}:uid={1}:hash={2}", this.UserTicker, this.UserInfo.UserID, this.GetHash());
+            return string.Format("Mivovan:Android:version=100:tkt={0}:uid={1}:hash={2}", this.UserTicket, this.UserInfo.UserID, this.GetHash());
         }
 
     }
