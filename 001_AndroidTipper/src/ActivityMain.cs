@@ -207,7 +207,7 @@ namespace AndroidTipper
 		//此事件触发表示消息服务与客户端已连接
 		private void _mainServiceConn_OnConnected (object sender, EventArgs e)
 		{
-			if (_mainServiceConn.Binder.GetDemoService ().GetClientStatus () != null) 
+			if (_mainServiceConn.Binder.GetService ().GetClientStatus () != null) 
 			{
 				SetContentView (Resource.Layout.ActivityLogin);
 			}

@@ -39,7 +39,7 @@ namespace AndroidTipper
 			m_WebView.AlwaysDrawnWithCacheEnabled = false;
 			m_WebView.LoadUrl(m_Url);
 			
-			ImageView btnClose = (ImageView)this.FindViewById(Resource.Id.btnMenu);
+			ImageView btnMenu = (ImageView)this.FindViewById(Resource.Id.btnMenu);
 		}
 
 		public override bool OnKeyDown (Keycode keyCode, KeyEvent e)

@@ -41,7 +41,7 @@ namespace AndroidTipper
             SetContentView(Resource.Layout.syssetting);
 
             m_ListView = FindViewById(Resource.Id.lvlMain) as RoundListView;
-            SysConfigListViewAdaper lvadapter = new SysConfigListViewAdaper(this, ss);
+            SysConfigListViewAdaper lvadapter = new SysConfigListViewAdaper(this, m_Items);
             m_ListView.Adapter = lvadapter;
 
         }
@@ -92,7 +92,7 @@ namespace AndroidTipper
         #endregion
 
 
-        public List<myItem> ss = new List<myItem>(25);
+        public List<myItem> m_Items = new List<myItem>(25);
 
 
     }

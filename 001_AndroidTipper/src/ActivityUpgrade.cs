@@ -145,10 +145,10 @@ namespace AndroidTipper
 
         private void RunInstall()
         {
-            Intent intent2 = new Intent(Intent.ActionView);
-            intent2.SetDataAndType(Android.Net.Uri.FromFile(new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath +  "/" + m_PakName)),
+            Intent intent = new Intent(Intent.ActionView);
+            intent.SetDataAndType(Android.Net.Uri.FromFile(new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath +  "/" + m_PakName)),
                 "application/vnd.android.package-archive");
-            this.StartActivity(intent2);
+            this.StartActivity(intent);
         }
     
 

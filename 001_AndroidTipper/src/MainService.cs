@@ -80,15 +80,15 @@ namespace AndroidTipper
             //自己的广播事件
             try
             {
-                IntentFilter _intentFilter2 = new IntentFilter();
-                _intentFilter2.AddAction("com.eORders.android.USER_ACTION");
-                RegisterReceiver(_CommandReciever, _intentFilter2);
+                IntentFilter _commandFilter = new IntentFilter();
+                _commandFilter.AddAction("com.eORders.android.USER_ACTION");
+                RegisterReceiver(_CommandReciever, _commandFilter);
             }
             catch
             {               
             }
             //启动线程
-            OnStart1(intent, startId);
+            StartWorkThread(intent, startId);
             return StartCommandResult.RedeliverIntent;
         }
 
@@ -133,7 +133,7 @@ namespace AndroidTipper
         }
 
         //开始线程工作，启动
-        public void OnStart1(Intent intent, int startId)
+        public void StartWorkThread(Intent intent, int startId)
         {           
             
             m_TTS = new TextToSpeech(this, this);            
@@ -387,13 +387,13 @@ namespace AndroidTipper
                         strLst += string.Format("{0},", o.MessageID);
                     }
 
-                    ResultPak __retpak = usersvc.SetMessageRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, m_ClientStatus.GetHash(), strLst);
+                    ResultPak ackRetpak = usersvc.SetMessageRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, m_ClientStatus.GetHash(), strLst);
 
-                    if (__retpak._BoolRet)
+                    if (ackRetpak._BoolRet)
                     {
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
-                        m_ClientStatus.UserInfo.UserTicket = __retpak._Newticket;
-                        m_ClientStatus.UserTicket = __retpak._Newticket;
+                        m_ClientStatus.UserInfo.UserTicket = ackRetpak._Newticket;
+                        m_ClientStatus.UserTicket = ackRetpak._Newticket;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
                         SignToday = retpak.SignedToday;
@@ -694,12 +694,12 @@ namespace AndroidTipper
                     {
                         strLst += string.Format("{0},", o.RadarID);
                     }
-                    ResultPak __retpak = usersvc.SetRadarRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, m_ClientStatus.GetHash(), strLst);
-                    if (__retpak._BoolRet)
+                    ResultPak ackRetpak = usersvc.SetRadarRecieved(ClientTypes.APP, true, AppTypes.Android, true, m_ClientStatus.UserInfo.UserID, true, m_ClientStatus.UserTicket, m_ClientStatus.GetHash(), strLst);
+                    if (ackRetpak._BoolRet)
                     {
                         m_ClientStatus.DtLastTicketTime = DateTime.Now;
-                        m_ClientStatus.UserInfo.UserTicket = __retpak._Newticket;
-                        m_ClientStatus.UserTicket = __retpak._Newticket;
+                        m_ClientStatus.UserInfo.UserTicket = ackRetpak._Newticket;
+                        m_ClientStatus.UserTicket = ackRetpak._Newticket;
                         FOrderCount = retpak.FOrderCount;
                         JOrderCount = retpak.JOrderCount;
                         SignToday = retpak.SignedToday;

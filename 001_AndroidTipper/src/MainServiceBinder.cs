@@ -14,7 +14,7 @@ public class MainServiceBinder : Binder
       this.service = service;  
       }  
   
-   public MainService GetDemoService()  
+   public MainService GetService()  
       {  
       return service;  
       }  

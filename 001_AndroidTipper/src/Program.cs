@@ -127,7 +127,7 @@ namespace AndroidTipper
                     return null;
                 }
 
-                return Program.Current._mainServiceConnection.Binder.GetDemoService();
+                return Program.Current._mainServiceConnection.Binder.GetService();
             }
         }
 
