@@ -427,7 +427,6 @@ namespace AndroidTipper
 			MyProgressDialog progressDialog = new MyProgressDialog (this);
 			progressDialog.SetStatusText ("正在登录e订单");
 			progressDialog.Show ();
-			ActivityMain mainact = this;
 			new Thread (()=>
 						{				
 							while (Program.MainService == null) 
@@ -460,7 +459,7 @@ namespace AndroidTipper
 											m_WebView.Settings.JavaScriptEnabled = true;
 											
 											m_WebView.Settings.UserAgentString = "Mivovan:Android:version=100";
-											m_WebView.SetWebViewClient (new MainWebClient(mainact));
+											m_WebView.SetWebViewClient (new MainWebClient(this));
 											m_WebView.AlwaysDrawnWithCacheEnabled = false;
 											m_WebView.LoadUrl ("file:///android_asset/html/index.html");
 											ImageButton btnMenu = (ImageButton)this.FindViewById (Resource.Id.btnMenu);
@@ -499,7 +498,7 @@ namespace AndroidTipper
 									m_WebView.Settings.JavaScriptEnabled = true;
 									
 									m_WebView.Settings.UserAgentString = "Mivovan:Android:version=100";
-									m_WebView.SetWebViewClient (new MainWebClient(mainact));
+									m_WebView.SetWebViewClient (new MainWebClient(this));
 									m_WebView.AlwaysDrawnWithCacheEnabled = false;
 									m_WebView.LoadUrl ("file:///android_asset/html/index.html");
 									ImageButton btnMenu = (ImageButton)this.FindViewById (Resource.Id.btnMenu);		

@@ -47,9 +47,7 @@ namespace AndroidTipper
 			if (keyCode == Keycode.Back && m_WebView.CanGoBack()) 
 			{
 				m_WebView.GoBack();
-				WebSettings aaa = m_WebView.Settings;
-				
-				Toast.MakeText(this,aaa.UserAgentString,ToastLength.Long);
+				Toast.MakeText(this,m_WebView.Settings.UserAgentString,ToastLength.Long);
 				return true;
 			}
 			return base.OnKeyDown (keyCode, e);

@@ -81,8 +81,7 @@ namespace AndroidTipper
             intent.SetClass(context, typeof(ActivityMessageView));
             Bundle mBundle = new Bundle();
 
-            string sUrl = url;
-            mBundle.PutString("count", sUrl);
+            mBundle.PutString("count", url);
 
             intent.PutExtras(mBundle);
 
@@ -107,13 +106,10 @@ namespace AndroidTipper
             intent.SetFlags(ActivityFlags.NewTask);
             Bundle mBundle = new Bundle();
 
-            string sUrl = url;
-            mBundle.PutString("count", sUrl);
+            mBundle.PutString("count", url);
 
             intent.PutExtras(mBundle);
-            PendingIntent pi= PendingIntent.GetActivity(context,nMessageID,intent,0);
-
-            return pi;
+            return PendingIntent.GetActivity(context,nMessageID,intent,0);
             
         }
 

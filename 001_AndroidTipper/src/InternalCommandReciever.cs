@@ -20,9 +20,7 @@ namespace AndroidTipper
 
         public override void OnReceive(Context context, Intent intent)
         {
-            int nCmd = 0;
-            
-            nCmd = intent.GetIntExtra("command", 0);
+            int nCmd = intent.GetIntExtra("command", 0);
 
             if (nCmd == 0)
             {

@@ -567,7 +567,7 @@ namespace AndroidTipper
 
       
             string contextchar = "e订单消息提醒";// 右方字  
-            notif.When = (int)1000;// 设置时间  
+            notif.When = 1000;// 设置时间  
             notif.Flags = NotificationFlags.OnlyAlertOnce | NotificationFlags.AutoCancel;// 设置通知的反应为用户点击消除并补空白键响应  
             notif.TickerText = Android.Runtime.CharSequence.ArrayFromStringArray(new string[] { contextchar })[0]; // 设置最上边通知栏上的字  
             notif.ContentIntent = p_inten; // 设置pendingintent  
@@ -750,7 +750,7 @@ namespace AndroidTipper
                 notif.ContentView.SetViewVisibility(Resource.Id.tvRadarTime, Android.Views.ViewStates.Invisible);
         
                 string contextchar = "您有新订单";// 右方字  
-                notif.When = (int)1000;// 设置时间  
+                notif.When = 1000;// 设置时间  
                 notif.Flags = NotificationFlags.OnlyAlertOnce | NotificationFlags.AutoCancel;// 设置通知的反应为用户点击消除并补空白键响应  
                 notif.Icon = Resource.Drawable.Icon;
                 notif.TickerText = Android.Runtime.CharSequence.ArrayFromStringArray(new string[] { contextchar })[0]; // 设置最上边通知栏上的字  
@@ -798,7 +798,7 @@ namespace AndroidTipper
                 notif.ContentView.SetImageViewResource(Resource.Id.ivMessageImage, Resource.Drawable.tip_newmessage);
 
                 string contextchar = "您有新消息";// 右方字  
-                notif.When = (int)1000;// 设置时间  
+                notif.When = 1000;// 设置时间  
                 notif.Flags = NotificationFlags.OnlyAlertOnce | NotificationFlags.AutoCancel;// 设置通知的反应为用户点击消除并补空白键响应  
                 notif.TickerText = Android.Runtime.CharSequence.ArrayFromStringArray(new string[] { contextchar })[0]; // 设置最上边通知栏上的字  
                 notif.ContentIntent = p_inten; // 设置pendingintent  
@@ -904,7 +904,7 @@ namespace AndroidTipper
 
             notif.Icon = Resource.Drawable.Icon;
             string contextchar = "e订单已启动";  // 右方字
-            notif.When = (int)1000;// 设置时间
+            notif.When = 1000;// 设置时间
             notif.Flags = NotificationFlags.OngoingEvent | NotificationFlags.ForegroundService;// 设置通知为常驻
             notif.Icon = Resource.Drawable.logo2;
             notif.TickerText = Android.Runtime.CharSequence.ArrayFromStringArray(new string[] { contextchar })[0]; // 设置最上边通知栏上的字

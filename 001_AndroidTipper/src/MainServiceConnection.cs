@@ -21,8 +21,7 @@ public class MainServiceConnection : Java.Lang.Object, IServiceConnection
       
       if (srBinder!=null)
           {
-          binder = (MainServiceBinder)srBinder;
-          binder = (MainServiceBinder)service;        
+          binder = srBinder;
           if (OnConnected!=null)
               OnConnected(this, new EventArgs());
           _IsBind = true;

@@ -357,9 +357,9 @@ namespace AndroidTipper
 
             Com.Tencent.MM.Sdk.Openapi.WXMediaMessage msg = new Com.Tencent.MM.Sdk.Openapi.WXMediaMessage(textObj);
             msg.SetThumbImage(Android.Graphics.BitmapFactory.DecodeResource(Android.App.Application.Context.Resources, Resource.Drawable.Logo_120));
-            msg.Title = sMsg; ;
+            msg.Title = sMsg;
             msg.MediaObject1 = webpage;
-            msg.Description = sMsg; ;
+            msg.Description = sMsg;
 
             Com.Tencent.MM.Sdk.Openapi.SendMessageToWX.Req req = new Com.Tencent.MM.Sdk.Openapi.SendMessageToWX.Req();
             req.Transaction = DateTime.Now.Ticks.ToString();

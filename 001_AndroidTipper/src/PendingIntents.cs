@@ -15,8 +15,7 @@ namespace AndroidTipper
         {
             //通知主页面栏
             Intent intent = new Intent(context, typeof(ActivityMain));
-            PendingIntent pendingIntentResult = PendingIntent.GetActivity(context, 0, intent, 0);
-            return pendingIntentResult;
+            return PendingIntent.GetActivity(context, 0, intent, 0);
         }
         public static PendingIntent GetWidgetRefreshPI(Context context)
         {
@@ -38,8 +37,7 @@ namespace AndroidTipper
             else  //已经登录啦 直接显示消息界面
             {
                 Intent intentMessageList = new Intent(context, typeof(ActivityMessageList2));
-                PendingIntent PendingIntentMessageList = PendingIntent.GetActivity(context, 0, intentMessageList, 0);
-                pendingIntentResult = PendingIntentMessageList;
+                pendingIntentResult = PendingIntent.GetActivity(context, 0, intentMessageList, 0);
             }
             return pendingIntentResult;
        }
@@ -52,8 +50,7 @@ namespace AndroidTipper
             {
                 case MessageTypes.WebPage:
                     Intent intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(Program.MainService.ClientStatus.GetAuthUrl("http://mobile.tipper.example/","auth.aspx",msg.RefUrl)));
-                    PendingIntent pendingIntent = PendingIntent.GetActivity(context, msg.MessageID, intent, 0);
-                    return pendingIntent;
+                    return PendingIntent.GetActivity(context, msg.MessageID, intent, 0);
                 case MessageTypes.Letter: 
                     return GetMsgViewLetterPI(context, msg.RefMessageID);
                 case MessageTypes.Common:
@@ -95,8 +92,7 @@ namespace AndroidTipper
             else  //已经登录啦 直接显示消息界面
             {
                 Intent intentRadars = new Intent(context, typeof(ActivityRadars));
-                PendingIntent PendingIntentMessageList = PendingIntent.GetActivity(context, 0, intentRadars, 0);
-                pendingIntentResult = PendingIntentMessageList;
+                pendingIntentResult = PendingIntent.GetActivity(context, 0, intentRadars, 0);
             }
             return pendingIntentResult;
         }
