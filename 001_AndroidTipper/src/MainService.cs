@@ -71,7 +71,7 @@ namespace AndroidTipper
             try
             {
                 IntentFilter _intentFilter = new IntentFilter();
-                _intentFilter.AddAction("android.intent.action.TIME_TICK");
+                _intentFilter.AddAction(Intent.ActionTimeTick);
                 RegisterReceiver(_Reciever, _intentFilter);
             }
             catch
@@ -116,7 +116,7 @@ namespace AndroidTipper
         {
             base.OnCreate();
             //注册时钟广播
-            IntentFilter _intentFilter = new IntentFilter("android.intent.action.TIME_TICK");
+            IntentFilter _intentFilter = new IntentFilter(Intent.ActionTimeTick);
             TimeTickReciver _reciever = new TimeTickReciver();
             RegisterReceiver(_reciever, _intentFilter);
             Log.Info("mainservice", "CREATE:" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -254,7 +254,7 @@ namespace AndroidTipper
             try
             {
                 
-                RetPakLogin retpak = usersvc.AppLogin(ClientTypes.APP, true, AppTypes.Android, true,100, true, "1.2.7.0", sUname, sPwd, string.Empty,
+                RetPakLogin retpak = usersvc.AppLogin(ClientTypes.APP, true, AppTypes.Android, true,100, true, ProductVersion.CurrentVersion, sUname, sPwd, string.Empty,
                     Android.OS.Build.Model, Android.OS.Build.VERSION.Sdk,
                     Android.OS.Build.VERSION.Release);
 

@@ -21,7 +21,7 @@ namespace AndroidTipper
                     isServiceRunning = false;
                     foreach (ActivityManager.RunningServiceInfo service in am.GetRunningServices(Int32.MaxValue))
                     {
-                        if ("com.eOrders.MainService".Equals(service.Service.ClassName))
+                        if (MainService.ServiceNameConst.Equals(service.Service.ClassName))
                         {
                             //服务已经运行上啦
                             isServiceRunning = true;
