@@ -106,11 +106,11 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 
 		/// <summary>
 		/// Entry point when Java calls startTimer on an instance of a managed subclass.
-		/// DoNotTransfer is used because the caller keeps ownership of naThis.
+		/// DoNotTransfer is used because the caller keeps ownership of native__this.
 		/// </summary>
-		static void n_StartTimer_J (IntPtr jnienv, IntPtr naThis, long p0)
+		static void n_StartTimer_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
-			global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MAlarmHandler> (naThis, JniHandleOwnership.DoNotTransfer).StartTimer (p0);
+			global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MAlarmHandler> (native__this, JniHandleOwnership.DoNotTransfer).StartTimer (p0);
 		}
 
 		/// <summary>
@@ -167,9 +167,9 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 			return cb_stopped;
 		}
 
-		static bool n_Stopped (IntPtr jnienv, IntPtr naThis)
+		static bool n_Stopped (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MAlarmHandler> (naThis, JniHandleOwnership.DoNotTransfer).Stopped ();
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MAlarmHandler> (native__this, JniHandleOwnership.DoNotTransfer).Stopped ();
 		}
 
 		[Android.Runtime.RegisterAttribute ("stopped", "()Z", "GetStoppedHandler")]
@@ -256,9 +256,9 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 				return cb_onTimerExpired;
 			}
 
-			static bool n_OnTimerExpired (IntPtr jnienv, IntPtr naThis)
+			static bool n_OnTimerExpired (IntPtr jnienv, IntPtr native__this)
 			{
-				return global::Java.Lang.Object.GetObject<MAlarmHandler.ICallBack> (naThis, JniHandleOwnership.DoNotTransfer).OnTimerExpired ();
+				return global::Java.Lang.Object.GetObject<MAlarmHandler.ICallBack> (native__this, JniHandleOwnership.DoNotTransfer).OnTimerExpired ();
 			}
 
 			/// <summary>
@@ -334,9 +334,9 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 				return cb_cancel;
 			}
 
-			static void n_Cancel (IntPtr jnienv, IntPtr naThis)
+			static void n_Cancel (IntPtr jnienv, IntPtr native__this)
 			{
-				global::Java.Lang.Object.GetObject<MAlarmHandler.IBumper> (naThis, JniHandleOwnership.DoNotTransfer).Cancel ();
+				global::Java.Lang.Object.GetObject<MAlarmHandler.IBumper> (native__this, JniHandleOwnership.DoNotTransfer).Cancel ();
 			}
 
 			public unsafe void Cancel ()
@@ -355,9 +355,9 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 				return cb_prepare;
 			}
 
-			static void n_Prepare (IntPtr jnienv, IntPtr naThis)
+			static void n_Prepare (IntPtr jnienv, IntPtr native__this)
 			{
-				global::Java.Lang.Object.GetObject<MAlarmHandler.IBumper> (naThis, JniHandleOwnership.DoNotTransfer).Prepare ();
+				global::Java.Lang.Object.GetObject<MAlarmHandler.IBumper> (native__this, JniHandleOwnership.DoNotTransfer).Prepare ();
 			}
 
 			public unsafe void Prepare ()

@@ -72,12 +72,12 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 
 		/// <summary>
 		/// Called from Java on a managed subclass. The Java string is read into a managed string
-		/// without taking ownership of naP0.
+		/// without taking ownership of native_p0.
 		/// </summary>
-		static void n_AddSplit_Ljava_lang_String_ (IntPtr jnienv, IntPtr naThis, IntPtr naP0)
+		static void n_AddSplit_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger> (naThis, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (naP0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger> (native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.AddSplit (p0);
 		}
 
@@ -164,11 +164,11 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 			return cb_reset_Ljava_lang_String_Ljava_lang_String_;
 		}
 
-		static void n_Reset_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr naThis, IntPtr naP0, IntPtr naP1)
+		static void n_Reset_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger> (naThis, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (naP0, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (naP1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.TimeLogger> (native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Reset (p0, p1);
 		}
 
