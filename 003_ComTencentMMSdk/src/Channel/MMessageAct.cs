@@ -80,16 +80,16 @@ namespace Com.Tencent.MM.Sdk.Channel
 
             // Each string becomes a JNI local reference. The finally block frees these references
             // even if the Java call throws, because the local reference table has a fixed size.
-            var pp1 = JNIEnv.NewString (p1);
-            var pp2 = JNIEnv.NewString (p2);
+            var native_p1 = JNIEnv.NewString (p1);
+            var native_p2 = JNIEnv.NewString (p2);
             try {
                 // p0 is passed by its existing handle and no new reference is made, so only the
                 // string references are deleted.
-                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, new JValue (p0), new JValue (pp1), new JValue (pp2));
+                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, new JValue (p0), new JValue (native_p1), new JValue (native_p2));
                 return __rm;
             } finally {
-                    JNIEnv.DeleteLocalRef (pp1);
-                    JNIEnv.DeleteLocalRef (pp2);
+                    JNIEnv.DeleteLocalRef (native_p1);
+                    JNIEnv.DeleteLocalRef (native_p2);
             }
         }
 
@@ -99,12 +99,12 @@ namespace Com.Tencent.MM.Sdk.Channel
             if (id_sendToWx_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
                 id_sendToWx_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "sendToWx", "(Landroid/content/Context;Ljava/lang/String;)Z");
 
-            var pp1 = JNIEnv.NewString (p1);
+            var native_p1 = JNIEnv.NewString (p1);
             try {
-                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_sendToWx_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (pp1));
+                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_sendToWx_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
                 return __rm;
             } finally {
-                    JNIEnv.DeleteLocalRef (pp1);
+                    JNIEnv.DeleteLocalRef (native_p1);
             }
         }
         
@@ -114,13 +114,13 @@ namespace Com.Tencent.MM.Sdk.Channel
             if (id_sendToWx_Landroid_content_Context_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
                 id_sendToWx_Landroid_content_Context_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "sendToWx", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Bundle;)Z");
 
-            var pp1 = JNIEnv.NewString (p1);
+            var native_p1 = JNIEnv.NewString (p1);
             try {
-                // The Bundle is also passed by its handle, so only pp1 needs deleting.
-                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_sendToWx_Landroid_content_Context_Ljava_lang_String_Landroid_os_Bundle_, new JValue (p0), new JValue (pp1), new JValue (p2));
+                // The Bundle is also passed by its handle, so only native_p1 needs deleting.
+                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_sendToWx_Landroid_content_Context_Ljava_lang_String_Landroid_os_Bundle_, new JValue (p0), new JValue (native_p1), new JValue (p2));
                 return __rm;
             } finally {
-                    JNIEnv.DeleteLocalRef (pp1);
+                    JNIEnv.DeleteLocalRef (native_p1);
             }
         }
         
@@ -130,14 +130,14 @@ namespace Com.Tencent.MM.Sdk.Channel
             if (id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
                 id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "send", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)Z");
 
-            var pp1 = JNIEnv.NewString (p1);
-            var pp2 = JNIEnv.NewString (p2);
+            var native_p1 = JNIEnv.NewString (p1);
+            var native_p2 = JNIEnv.NewString (p2);
             try {
-                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_, new JValue (p0), new JValue (pp1), new JValue (pp2), new JValue (p3));
+                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_, new JValue (p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
                 return __rm;
             } finally {
-                    JNIEnv.DeleteLocalRef (pp1);
-                    JNIEnv.DeleteLocalRef (pp2);
+                    JNIEnv.DeleteLocalRef (native_p1);
+                    JNIEnv.DeleteLocalRef (native_p2);
             }
         }
         
@@ -147,18 +147,18 @@ namespace Com.Tencent.MM.Sdk.Channel
             if (id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
                 id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "send", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)Z");
 
-            var pp1 = JNIEnv.NewString (p1);
-            var pp2 = JNIEnv.NewString (p2);
-            var pp3 = JNIEnv.NewString (p3);
+            var native_p1 = JNIEnv.NewString (p1);
+            var native_p2 = JNIEnv.NewString (p2);
+            var native_p3 = JNIEnv.NewString (p3);
             try {
                 // Arguments must stay in the order of the JNI signature: Context, three strings,
                 // then the Bundle.
-                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_, new JValue (p0), new JValue (pp1), new JValue (pp2), new JValue (pp3), new JValue (p4));
+                bool __rm = JNIEnv.CallStaticBooleanMethod (class_ref, id_send_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_, new JValue (p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (p4));
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef (pp1);
-                JNIEnv.DeleteLocalRef (pp2);
-                JNIEnv.DeleteLocalRef (pp3);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                JNIEnv.DeleteLocalRef (native_p3);
             }
         }
     }

@@ -343,7 +343,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
                 // All nine strings become local references before either branch, and both branches
                 // delete every one after the object exists; Java keeps its own references to them,
                 // so deleting them earlier would pass dead handles to the constructor.
-                var native___ = JNIEnv.NewString (type);
+                var native_type = JNIEnv.NewString (type);
                 var native_networkId = JNIEnv.NewString (networkId);
                 var native_systemId = JNIEnv.NewString (systemId);
                 var native_stationId = JNIEnv.NewString (stationId);
@@ -358,12 +358,12 @@ namespace Com.Tencent.MM.Sdk.Platformtools
                 if (GetType () != typeof (CellInfo)) {
                     SetHandle (
                         JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", 
-                            new JValue (native___), new JValue (native_networkId), new JValue (native_systemId), new JValue (native_stationId), new JValue (native_lac), new JValue (native_cellid), new JValue (native_mnc), new JValue (native_mcc), new JValue (native_dbm)),
+                            new JValue (native_type), new JValue (native_networkId), new JValue (native_systemId), new JValue (native_stationId), new JValue (native_lac), new JValue (native_cellid), new JValue (native_mnc), new JValue (native_mcc), new JValue (native_dbm)),
                         JniHandleOwnership.TransferLocalRef);
                     // Same cleanup as after the direct constructor call; returning here skips the
                     // direct path, so leaving out these deletes would leak nine local references
                     // on each subclass construction.
-                    JNIEnv.DeleteLocalRef (native___);
+                    JNIEnv.DeleteLocalRef (native_type);
                     JNIEnv.DeleteLocalRef (native_networkId);
                     JNIEnv.DeleteLocalRef (native_systemId);
                     JNIEnv.DeleteLocalRef (native_stationId);
@@ -383,9 +383,9 @@ namespace Com.Tencent.MM.Sdk.Platformtools
                 // own reference, so the caller never deletes the result of NewObject.
                 SetHandle (
                     JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, 
-                        new JValue (native___), new JValue (native_networkId), new JValue (native_systemId), new JValue (native_stationId), new JValue (native_lac), new JValue (native_cellid), new JValue (native_mnc), new JValue (native_mcc), new JValue (native_dbm)),
+                        new JValue (native_type), new JValue (native_networkId), new JValue (native_systemId), new JValue (native_stationId), new JValue (native_lac), new JValue (native_cellid), new JValue (native_mnc), new JValue (native_mcc), new JValue (native_dbm)),
                     JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef (native___);
+                JNIEnv.DeleteLocalRef (native_type);
                 JNIEnv.DeleteLocalRef (native_networkId);
                 JNIEnv.DeleteLocalRef (native_systemId);
                 JNIEnv.DeleteLocalRef (native_stationId);
