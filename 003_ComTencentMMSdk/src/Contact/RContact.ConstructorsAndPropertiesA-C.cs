@@ -20,8 +20,7 @@ namespace Com.Tencent.MM.Sdk.Contact
 				// TransferLocalRef makes GetString release the local reference returned by
 				// GetObjectField, so no explicit DeleteLocalRef is needed; a null field gives a
 				// null string.
-				string __rsval = JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			} set {
 				if (field_weiboNickname_jfieldId == IntPtr.Zero)
 					field_weiboNickname_jfieldId = JNIEnv.GetFieldID (class_ref, "field_weiboNickname", "Ljava/lang/String;");

@@ -12,8 +12,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			// override is never called.
 			[Register ("getUsername", "()Ljava/lang/String;", "GetGetUsernameHandler")]
 			get {
-				const string __id = "getUsername.()Ljava/lang/String;";
-				
 				// A zero ID means the method has not been looked up yet. The lookup runs once and
 				// is cached in a static field, so later calls skip the reflection cost of
 				// GetMethodID.
@@ -33,8 +31,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			
 			[Register ("setUsername", "(Ljava/lang/String;)V", "GetSetUsername_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setUsername.(Ljava/lang/String;)V";
-				
 				if (id_setUsername_Ljava_lang_String_ == IntPtr.Zero)
 					id_setUsername_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUsername", "(Ljava/lang/String;)V");
 				// NewString creates a JNI local reference that this code owns. A null value maps
@@ -98,8 +94,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		public virtual unsafe int VerifyFlag {
 			[Register ("getVerifyFlag", "()I", "GetGetVerifyFlagHandler")]
 			get {
-				const string __id = "getVerifyFlag.()I";
-				
 				if (id_getVerifyFlag == IntPtr.Zero)
 					id_getVerifyFlag = JNIEnv.GetMethodID (class_ref, "getVerifyFlag", "()I");
 			
@@ -113,8 +107,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			
 			[Register ("setVerifyFlag", "(I)V", "GetSetVerifyFlag_IHandler")]
 			set {
-				const string __id = "setVerifyFlag.(I)V";
-				
 				if (id_setVerifyFlag_I == IntPtr.Zero)
 					id_setVerifyFlag_I = JNIEnv.GetMethodID (class_ref, "setVerifyFlag", "(I)V");
 				if (GetType () == ThresholdType)
@@ -166,8 +158,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		public virtual unsafe global::System.String VerifyInfo {
 			[Register ("getVerifyInfo", "()Ljava/lang/String;", "GetGetVerifyInfoHandler")]
 			get {
-				const string __id = "getVerifyInfo.()Ljava/lang/String;";
-				
 				if (id_getVerifyInfo == IntPtr.Zero)
 					id_getVerifyInfo = JNIEnv.GetMethodID (class_ref, "getVerifyInfo", "()Ljava/lang/String;");
 			
@@ -182,8 +172,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			
 			[Register ("setVerifyInfo", "(Ljava/lang/String;)V", "GetSetVerifyInfo_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setVerifyInfo.(Ljava/lang/String;)V";
-				
 				if (id_setVerifyInfo_Ljava_lang_String_ == IntPtr.Zero)
 					id_setVerifyInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVerifyInfo", "(Ljava/lang/String;)V");
 				// The same ownership rule applies to the VerifyInfo setter: the new local
@@ -232,8 +220,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		public virtual unsafe global::System.String Weibo {
 			[Register ("getWeibo", "()Ljava/lang/String;", "GetGetWeiboHandler")]
 			get {
-				const string __id = "getWeibo.()Ljava/lang/String;";
-				
 				if (id_getWeibo == IntPtr.Zero)
 					id_getWeibo = JNIEnv.GetMethodID (class_ref, "getWeibo", "()Ljava/lang/String;");
 			
@@ -248,8 +234,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			
 			[Register ("setWeibo", "(Ljava/lang/String;)V", "GetSetWeibo_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setWeibo.(Ljava/lang/String;)V";
-				
 				if (id_setWeibo_Ljava_lang_String_ == IntPtr.Zero)
 					id_setWeibo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWeibo", "(Ljava/lang/String;)V");
 				// This local reference is released once setWeibo has returned.
@@ -298,8 +282,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			// the managed side.
 			[Register ("getWeiboFlag", "()I", "GetGetWeiboFlagHandler")]
 			get {
-				const string __id = "getWeiboFlag.()I";
-				
 				if (id_getWeiboFlag == IntPtr.Zero)
 					id_getWeiboFlag = JNIEnv.GetMethodID (class_ref, "getWeiboFlag", "()I");
 			
@@ -312,8 +294,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			
 			[Register ("setWeiboFlag", "(I)V", "GetSetWeiboFlag_IHandler")]
 			set {
-				const string __id = "setWeiboFlag.(I)V";
-				
 				if (id_setWeiboFlag_I == IntPtr.Zero)
 					id_setWeiboFlag_I = JNIEnv.GetMethodID (class_ref, "setWeiboFlag", "(I)V");
 				if (GetType () == ThresholdType)
@@ -358,8 +338,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		public virtual unsafe global::System.String WeiboNickName {
 			[Register ("getWeiboNickName", "()Ljava/lang/String;", "GetGetWeiboNickNameHandler")]
 			get {
-				const string __id = "getWeiboNickName.()Ljava/lang/String;";
-				
 				if (id_getWeiboNickName == IntPtr.Zero)
 					id_getWeiboNickName = JNIEnv.GetMethodID (class_ref, "getWeiboNickName", "()Ljava/lang/String;");
 			
@@ -374,8 +352,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 			
 			[Register ("setWeiboNickName", "(Ljava/lang/String;)V", "GetSetWeiboNickName_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setWeiboNickName.(Ljava/lang/String;)V";
-				
 				if (id_setWeiboNickName_Ljava_lang_String_ == IntPtr.Zero)
 					id_setWeiboNickName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWeiboNickName", "(Ljava/lang/String;)V");
 				// The local reference is released after setWeiboNickName returns.
@@ -410,8 +386,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("calculateShowHead", "()I", "GetCalculateShowHeadHandler")]
 		public virtual unsafe int CalculateShowHead ()
 		{
-			const string __id = "calculateShowHead.()I";
-
 			if (id_calculateShowHead == IntPtr.Zero)
 				id_calculateShowHead = JNIEnv.GetMethodID (class_ref, "calculateShowHead", "()I");
 
@@ -428,7 +402,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("formatDisplayNick", "(Ljava/lang/String;)Ljava/lang/String;", "")]
 		public static unsafe string FormatDisplayNick (string p0)
 		{
-			const string __id = "formatDisplayNick.(Ljava/lang/String;)Ljava/lang/String;";
 			// Static methods are looked up with GetStaticMethodID and called on class_ref, because
 			// there is no instance handle.
 			if (id_formatDisplayNick_Ljava_lang_String_ == IntPtr.Zero)
@@ -448,7 +421,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("isContact", "(I)Z", "")]
 		public static unsafe bool InvokeIsContact (int p0)
 		{
-			const string __id = "isContact.(I)Z";
 			if (id_isContact_I == IntPtr.Zero)
 				id_isContact_I = JNIEnv.GetStaticMethodID (class_ref, "isContact", "(I)Z");
 
@@ -482,8 +454,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("reset", "()V", "GetResetHandler")]
 		public virtual unsafe void Reset ()
 		{
-			const string __id = "reset.()V";
-
 			if (id_reset == IntPtr.Zero)
 				id_reset = JNIEnv.GetMethodID (class_ref, "reset", "()V");
 
@@ -515,8 +485,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setBlackList", "()V", "GetSetBlackListHandler")]
 		public virtual unsafe void SetBlackList ()
 		{
-			const string __id = "setBlackList.()V";
-
 			if (id_setBlackList == IntPtr.Zero)
 				id_setBlackList = JNIEnv.GetMethodID (class_ref, "setBlackList", "()V");
 
@@ -547,8 +515,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setChatContact", "()V", "GetSetChatContactHandler")]
 		public virtual unsafe void SetChatContact ()
 		{
-			const string __id = "setChatContact.()V";
-
 			if (id_setChatContact == IntPtr.Zero)
 				id_setChatContact = JNIEnv.GetMethodID (class_ref, "setChatContact", "()V");
 
@@ -578,8 +544,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setChatroomContact", "()V", "GetSetChatroomContactHandler")]
 		public virtual unsafe void SetChatroomContact ()
 		{
-			const string __id = "setChatroomContact.()V";
-
 			if (id_setChatroomContact == IntPtr.Zero)
 				id_setChatroomContact = JNIEnv.GetMethodID (class_ref, "setChatroomContact", "()V");
 
@@ -609,8 +573,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setContact", "()V", "GetSetContactHandler")]
 		public virtual unsafe void SetContact ()
 		{
-			const string __id = "setContact.()V";
-
 			if (id_setContact == IntPtr.Zero)
 				id_setContact = JNIEnv.GetMethodID (class_ref, "setContact", "()V");
 
@@ -640,8 +602,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setFavour", "()V", "GetSetFavourHandler")]
 		public virtual unsafe void SetFavour ()
 		{
-			const string __id = "setFavour.()V";
-
 			if (id_setFavour == IntPtr.Zero)
 				id_setFavour = JNIEnv.GetMethodID (class_ref, "setFavour", "()V");
 
@@ -656,7 +616,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setHardCodeAliasMaps", "(Ljava/util/Map;)V", "")]
 		public static unsafe void SetHardCodeAliasMaps (global::System.Collections.Generic.IDictionary<string, string> p0)
 		{
-			const string __id = "setHardCodeAliasMaps.(Ljava/util/Map;)V";
 			if (id_setHardCodeAliasMaps_Ljava_util_Map_ == IntPtr.Zero)
 				id_setHardCodeAliasMaps_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "setHardCodeAliasMaps", "(Ljava/util/Map;)V");
 
@@ -673,7 +632,6 @@ namespace Com.Tencent.MM.Sdk.Contact {
 		[Register ("setHardCodeNickMaps", "(Ljava/util/Map;)V", "")]
 		public static unsafe void SetHardCodeNickMaps (global::System.Collections.Generic.IDictionary<string, string> p0)
 		{
-			const string __id = "setHardCodeNickMaps.(Ljava/util/Map;)V";
 			if (id_setHardCodeNickMaps_Ljava_util_Map_ == IntPtr.Zero)
 				id_setHardCodeNickMaps_Ljava_util_Map_ = JNIEnv.GetStaticMethodID (class_ref, "setHardCodeNickMaps", "(Ljava/util/Map;)V");
 
