@@ -9,8 +9,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 	/// <java-name>com/tencent/mm/sdk/platformtools/BackwardSupportUtil</java-name>
 	[global::Android.Runtime.Register (@"com/tencent/mm/sdk/platformtools/BackwardSupportUtil", DoNotGenerateAcw=true)]
 	public class BackwardSupportUtil : global::Java.Lang.Object {
-		internal static new global::System.IntPtr java_class_handle;
-		internal static new global::System.IntPtr class_ref {
+		internal static global::System.IntPtr java_class_handle;
+		internal static global::System.IntPtr class_ref {
 			get {
 				// FindClass with a ref argument caches the class in java_class_handle, so the
 				// lookup by name happens only on first use.
@@ -60,8 +60,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		/// <java-name>com/tencent/mm/sdk/platformtools/BackwardSupportUtil$AnimationHelper</java-name>
 		[global::Android.Runtime.Register ("com/tencent/mm/sdk/platformtools/BackwardSupportUtil$AnimationHelper", DoNotGenerateAcw=true)]
 		public class AnimationHelper : global::Java.Lang.Object {
-			internal static new global::System.IntPtr java_class_handle;
-			internal static new global::System.IntPtr class_ref {
+			internal static global::System.IntPtr java_class_handle;
+			internal static global::System.IntPtr class_ref {
 				get {
 					return global::Android.Runtime.JNIEnv.FindClass (@"com/tencent/mm/sdk/platformtools/BackwardSupportUtil$AnimationHelper", ref java_class_handle);
 				}
@@ -250,8 +250,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		/// <java-name>com/tencent/mm/sdk/platformtools/BackwardSupportUtil$BitmapFactory</java-name>
 		[global::Android.Runtime.Register ("com/tencent/mm/sdk/platformtools/BackwardSupportUtil$BitmapFactory", DoNotGenerateAcw=true)]
 		public class BitmapFactory : global::Java.Lang.Object {
-			internal static new global::System.IntPtr java_class_handle;
-			internal static new global::System.IntPtr class_ref {
+			internal static global::System.IntPtr java_class_handle;
+			internal static global::System.IntPtr class_ref {
 				get {
 					return global::Android.Runtime.JNIEnv.FindClass (@"com/tencent/mm/sdk/platformtools/BackwardSupportUtil$BitmapFactory", ref java_class_handle);
 				}
@@ -378,8 +378,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		/// <java-name>com/tencent/mm/sdk/platformtools/BackwardSupportUtil$ExifHelper</java-name>
 		[global::Android.Runtime.Register ("com/tencent/mm/sdk/platformtools/BackwardSupportUtil$ExifHelper", DoNotGenerateAcw=true)]
 		public class ExifHelper : global::Java.Lang.Object {
-			internal static new global::System.IntPtr java_class_handle;
-			internal static new global::System.IntPtr class_ref {
+			internal static global::System.IntPtr java_class_handle;
+			internal static global::System.IntPtr class_ref {
 				get {
 					return global::Android.Runtime.JNIEnv.FindClass (@"com/tencent/mm/sdk/platformtools/BackwardSupportUtil$ExifHelper", ref java_class_handle);
 				}
@@ -433,8 +433,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		/// <java-name>com/tencent/mm/sdk/platformtools/BackwardSupportUtil$SmoothScrollFactory</java-name>
 		[global::Android.Runtime.Register ("com/tencent/mm/sdk/platformtools/BackwardSupportUtil$SmoothScrollFactory", DoNotGenerateAcw=true)]
 		public class SmoothScrollFactory : global::Java.Lang.Object {
-			internal static new global::System.IntPtr java_class_handle;
-			internal static new global::System.IntPtr class_ref {
+			internal static global::System.IntPtr java_class_handle;
+			internal static global::System.IntPtr class_ref {
 				get {
 					return global::Android.Runtime.JNIEnv.FindClass (@"com/tencent/mm/sdk/platformtools/BackwardSupportUtil$SmoothScrollFactory", ref java_class_handle);
 				}

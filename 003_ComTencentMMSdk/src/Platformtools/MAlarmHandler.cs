@@ -200,7 +200,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 			/// </summary>
 			IntPtr id_onTimerExpired;
 
-			public static new ICallBack GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+			public static ICallBack GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			{
 				return global::Java.Lang.Object.GetObject<MAlarmHandler.ICallBack> (handle, transfer);
 			}
@@ -289,7 +289,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 
 			IntPtr id_prepare;
 
-			public static new IBumper GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+			public static IBumper GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			{
 				return global::Java.Lang.Object.GetObject<MAlarmHandler.IBumper> (handle, transfer);
 			}

@@ -11,7 +11,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools {
 	public sealed class MMEntryLock : Java.Lang.Object {
 
 		internal static IntPtr java_class_handle;
-		internal new static IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/tencent/mm/sdk/platformtools/MMEntryLock", ref java_class_handle);
 			}

@@ -11,10 +11,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 		/// <summary>
 		/// Cached global reference to the Java class. It stays zero until class_ref is first read.
-		/// The `new` keeps it apart from the same-named member on Java.Lang.Object, so this binding
-		/// caches its own class rather than the base one.
 		/// </summary>
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		/// <summary>
 		/// Every static call below reaches Java through this property. The name must be the
 		/// slash-separated JNI form and must match the Register attribute on the class.

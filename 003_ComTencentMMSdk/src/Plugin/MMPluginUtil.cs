@@ -10,8 +10,8 @@ namespace Com.Tencent.MM.Sdk.Plugin {
 	[global::Android.Runtime.Register ("com/tencent/mm/sdk/plugin/MMPluginUtil", DoNotGenerateAcw=true)]
 	public class MMPluginUtil : global::Java.Lang.Object {
 		
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/tencent/mm/sdk/plugin/MMPluginUtil", ref java_class_handle);
 			}

@@ -40,7 +40,7 @@ namespace Com.Tencent.MM.Sdk.Storage {
 		/// caller.
 		/// </summary>
 		internal static IntPtr java_class_handle;
-		internal new static IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/tencent/mm/sdk/storage/MAutoDBItem", ref java_class_handle);
 			}

@@ -15,8 +15,8 @@ namespace Com.Tencent.MM.Sdk.Storage
 		/// The class handle is filled in on the first FindClass call through the ref argument, and
 		/// after that the cached value is reused.
 		/// </summary>
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/tencent/mm/sdk/storage/MStorage", ref java_class_handle);
 			}

@@ -10,8 +10,8 @@ namespace Com.Tencent.MM.Algorithm {
 	[global::Android.Runtime.Register ("com/tencent/mm/algorithm/UIN", DoNotGenerateAcw=true)]
 	public class UIN : global::Java.Lang.Number {
 		
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/tencent/mm/algorithm/UIN", ref java_class_handle);
 			}
