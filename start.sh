@@ -8,4 +8,4 @@ dotnet build -nologo -v q AndroidTipper.slnx >&2
 mono stubs/Server/bin/Debug/net48/Server.exe stubs/Server/sample-data.xml "$PORT" >&2 &
 trap 'kill $! 2>/dev/null' EXIT
 sleep 2
-http_proxy=http://127.0.0.1:$PORT mono stubs/Android/Launcher/bin/Debug/net48/Launcher.exe 001_AndroidTipper/bin/Debug/net48/AndroidTipper.dll "${DATA:-data}"
+http_proxy=http://127.0.0.1:$PORT mono stubs/Android/Launcher/bin/Debug/net48/Launcher.exe AndroidTipper/bin/Debug/net48/AndroidTipper.dll "${DATA:-data}"
